@@ -1,0 +1,10 @@
+using VallaLio.Solution.SmartLoyalty.Extend.Support;
+
+namespace VallaLio.Solution.SmartLoyalty.Service
+{
+    /// <summary>
+    /// Handler signature for client message inspector events, which carry
+    /// InteropMessageServiceModelEventArgs.
+    /// </summary>
+    public delegate void ClientMessageInspectorEventHandler(object sender, InteropMessageServiceModelEventArgs e);
+}

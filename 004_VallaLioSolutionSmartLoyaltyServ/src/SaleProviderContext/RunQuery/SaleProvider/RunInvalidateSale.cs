@@ -1,0 +1,47 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using VallaLio.Solution.SmartLoyalty.Service.RunQuery;
+using VallaLio.Solution.SmartLoyalty.Service.Response;
+using VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.Response;
+using VallaLio.Solution.SmartLoyalty.Service;
+
+namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.SaleProvider
+{
+    /// <summary>
+    /// Cancels a recorded sale and maps the cancelled sale, its dates and the customer into the
+    /// local response.
+    /// </summary>
+    internal class RunInvalidateSale : RunServerQuery<SaleProviderSvcProxy, ISaleProviderApplicationService, InvalidateSaleResponse>
+    {
+        protected override InvalidateSaleResponse RunCommand(SaleProviderSvcProxy service, params object[] args)
+        {
+            // Expects args as (int, string, string, Guid). The int must be boxed as exactly int
+            // for the unbox to succeed.
+            SaleProviderInvalidateSaleResponse saleExchangeResponse = service.InvalidateSale((int)args[0], (string)args[1], (string)args[2], (Guid)args[3]);
+            InvalidateSaleResponse response = new InvalidateSaleResponse(null, ((IEnumerable<SaleProviderBusinessRuleDto>)saleExchangeResponse.BusinessRules).Select(delegate (SaleProviderBusinessRuleDto r)
+            {
+                ResponseData result = new ResponseData();
+                result.Code = r.Code;
+                result.Message = r.Message;
+                return result;
+            }).ToArray())
+            {
+                // The cast to SaleProviderSaleResponse exposes Sale, Points, Id and
+                // CustomerPoints, which the invalidate response inherits.
+                Sale = AdaptHelper.ToSale(((SaleProviderSaleResponse)saleExchangeResponse).Sale),
+                Points = ((SaleProviderSaleResponse)saleExchangeResponse).Points,
+                Id = ((SaleProviderSaleResponse)saleExchangeResponse).Id,
+                CustomerPoints = ((SaleProviderSaleResponse)saleExchangeResponse).CustomerPoints
+            };
+
+            // Both dates are shifted to local time and lose their offset. Callers comparing them
+            // with server times must allow for this.
+            response.SaleDate = ((SaleProviderSaleResponse)saleExchangeResponse).SaleDate.ToLocalTime().DateTime;
+            response.InvalidateDate = saleExchangeResponse.InvalidateDate.ToLocalTime().DateTime;
+            // A null customer stays null instead of being adapted.
+            response.Customer = (saleExchangeResponse.Customer == null) ? null : AdaptHelper.ToCustomer(saleExchangeResponse.Customer);
+            return response;
+        }
+    }
+}
