@@ -1,7 +1,4 @@
-using VallaLio.Business.Membership.Core;
-using VallaLio.Business.Membership.Core.Tables;
 using VallaLio.Solution.SmartLoyalty.Code;
-using VallaLio.Solution.SmartLoyalty.Service.CustomerManageContext;
 
 namespace VallaLio.Solution.SmartLoyalty.Code
 {

@@ -1,4 +1,5 @@
 using System;
+using VallaLio.Solution.SmartLoyalty.Extend.Diagnostic;
 using System.Linq;
 using System.Text;
 using VallaLio.Business.Membership.Service.BaseDto;

@@ -1,6 +1,4 @@
 using System;
-using VallaLio.Business.Membership.Core;
-using VallaLio.Business.Membership.Core.Tables;
 using X = VallaLio.Solution.SmartLoyalty.Code.Tables;
 using E = VallaLio.Solution.SmartLoyalty.Code.Enumerators;
 

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using VallaLio.Business.Membership.Service.BaseDto;
-using VallaLio.Solution.SmartLoyalty.Seed.Common;
 using System.Net;
 using System.Net.Mail;
 
