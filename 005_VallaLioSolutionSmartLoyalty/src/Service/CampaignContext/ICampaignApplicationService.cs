@@ -4,9 +4,8 @@ using System.Collections.Generic;
 
 using VallaLio.Seed.NLayer.ExceptionHandling;
 using VallaLio.Seed.NLayer.Data;
-using VallaLio.Business.Spec.Service.BaseDto;
 using VallaLio.Solution.SmartLoyalty.Service.CustomerContext;
-using VallaLio.Business.Spec.Service.CampaignContext;
+using VallaLio.Solution.SmartLoyalty.Service.ExchangeContext;
 
 namespace VallaLio.Solution.SmartLoyalty.Service.CampaignContext
 {

@@ -6,7 +6,6 @@ using System.ServiceModel;
 using VallaLio.Business.Membership.Service.UserManagement;
 using VallaLio.Solution.SmartLoyalty.Service.BaseDto;
 using VallaLio.Solution.SmartLoyalty.Service.GroupContext;
-using VallaLio.Solution.SmartLoyalty.Extend.Notification.Service.ConfigurationNotification;
 
 namespace VallaLio.Solution.SmartLoyalty.Service.CatalogContext
 {

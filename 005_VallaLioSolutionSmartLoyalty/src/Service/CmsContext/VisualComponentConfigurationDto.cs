@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using VallaLio.Seed.Core;
-using VallaLio.Seed.NLayer.Core;
 using VallaLio.Solution.SmartLoyalty.Service.BaseDto;
 namespace VallaLio.Solution.SmartLoyalty.Service.CmsContext
 {

@@ -14,10 +14,10 @@ namespace VallaLio.Solution.SmartLoyalty.Service.CustomerContext
         /// <summary>
         /// The Attributes markers tag IDs as hidden and names as alphanumeric.
         /// </summary>
-        [Attributes(Attribute.Hidden()) ]
+        [Attributes(Attribute.Hidden) ]
         internal int PromotionId { get; set; }
 
-        [Attributes(Attribute.AlphaNumeric()) ]
+        [Attributes(Attribute.AlphaNumeric) ]
         internal string PromotionName { get; set; }
 
         internal DateTimeOffset ActivatedDate { get; set; }
@@ -26,10 +26,10 @@ namespace VallaLio.Solution.SmartLoyalty.Service.CustomerContext
 
         internal string GiftState { get; set; }
 
-        [Attributes(Attribute.Hidden()) ]
+        [Attributes(Attribute.Hidden) ]
         internal int CampaignId { get; set; }
 
-        [Attributes(Attribute.AlphaNumeric()) ]
+        [Attributes(Attribute.AlphaNumeric) ]
         internal string CampaignName { get; set; }
 
         internal string WonCode { get; set; }

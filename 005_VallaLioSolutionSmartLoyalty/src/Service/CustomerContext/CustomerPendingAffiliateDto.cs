@@ -57,7 +57,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.CustomerContext
         /// <summary>
         /// The Attributes string is tagged as hidden.
         /// </summary>
-        [Attributes(Attribute.Hidden())]
+        [Attributes(Seed.Blur.Attribute.Hidden)]
         public string Attributes { get; set; }
 
         public string PromotionalCode { get; set; }

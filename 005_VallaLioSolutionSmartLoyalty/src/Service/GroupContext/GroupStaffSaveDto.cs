@@ -3,7 +3,6 @@ namespace VallaLio.Solution.SmartLoyalty.Service.GroupContext
     using System.Collections.Generic;
     using VallaLio.Business.Membership.Service.BaseDto;
     using VallaLio.Business.Spec.Service.SpecContext;
-    using Seed.NLayer.Service.InfrastructureContext;
     using Seed.NLayer.Application;
     using Seed.Blur;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ServiceModel;
 using VallaLio.Seed.NLayer.Data;
 using VallaLio.Seed.NLayer.ExceptionHandling;
-using VallaLio.Solution.SmartLoyalty.Service.NotificationContext;
 
 
 namespace VallaLio.Solution.SmartLoyalty.Service.MktCampaignContext

@@ -2,7 +2,6 @@ namespace VallaLio.Solution.SmartLoyalty.Service.MktCampaignContext
 {
     using System;
     using System.Collections.Generic;
-    using VallaLio.Business.Spec.Service.BaseDto;
     using System.Xml.Serialization;
     using VallaLio.Seed.NLayer.Application;
 

@@ -1,6 +1,5 @@
 namespace VallaLio.Solution.SmartLoyalty.Service.MktCampaignContext
 {
-    using Seed.NLayer.Service.InfrastructureContext;
     using Seed.NLayer.Application;
     using VallaLio.Seed.Blur;
 

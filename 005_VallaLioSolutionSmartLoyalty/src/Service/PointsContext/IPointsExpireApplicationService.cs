@@ -2,7 +2,6 @@ using System.ServiceModel;
 using VallaLio.Seed.NLayer.Data;
 using VallaLio.Seed.NLayer.ExceptionHandling;
 using VallaLio.Solution.SmartLoyalty.Domain.PointsExpirerContext;
-using VallaLio.Solution.SmartLoyalty.Domain.PointsExpirerRuleContext;
 
 namespace VallaLio.Solution.SmartLoyalty.Service.PointsContext
 {

@@ -4,7 +4,6 @@ using VallaLio.Solution.SmartLoyalty.Service.CalendarContext;
 using VallaLio.Solution.SmartLoyalty.Service.SaleContext;
 using System;
 using VallaLio.Solution.SmartLoyalty.Service.BaseDto;
-using VallaLio.Solution.SmartLoyalty.Service.ArticleContext;
 using VallaLio.Solution.SmartLoyalty.Service.PromotionContext;
 using VallaLio.Business.Membership.Service.BaseDto;
 using VallaLio.Seed.NLayer.Data;

@@ -4,12 +4,8 @@ using System;
 using System.ServiceModel;
 using VallaLio.Seed.NLayer.ExceptionHandling;
 using VallaLio.Business.Survey.Service.SurveyResponseContext;
-using VallaLio.Business.Survey.Service.SurveyConsumerContext;
 using VallaLio.Business.Survey.Service.SurveyContext;
 using VallaLio.Business.Schedule.Service.ScheduleContext;
-using VallaLio.Solution.SmartLoyalty.Service.ExecuteSurveyContext;
-using VallaLio.Business.Survey.Service.SurveyStats;
-using VallaLio.Business.Survey.Entity;
 
 namespace VallaLio.Solution.SmartLoyalty.Service.SurveyFranchiseContext
 {

@@ -1,0 +1,9 @@
+using System;
+
+namespace VallaLio.Solution.SmartLoyalty.Service.BusinessStrategyContext
+{
+    [Serializable]
+    public class BusinessStrategyDto
+    {
+    }
+}
