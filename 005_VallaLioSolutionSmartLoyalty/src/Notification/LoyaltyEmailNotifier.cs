@@ -2,18 +2,10 @@ using System;
 using System.IO;
 using System.Text;
 using VallaLio.Business.Membership.Service.BaseDto;
-using VallaLio.Business.Membership.Service.Domain;
-using VallaLio.Business.Spec.Service.BaseDto;
-using VallaLio.Seed.Blur;
 using VallaLio.Seed.Comm;
-using VallaLio.Seed.Comm.Exceptions;
 using VallaLio.Seed.NLayer.Application;
-using VallaLio.Seed.Main.Application;
-using VallaLio.Seed.Main.Presentation;
 using VallaLio.Solution.SmartLoyalty.Extend.Notification;
 using VallaLio.Solution.SmartLoyalty.Extend.Diagnostic;
-using VallaLio.Business.Survey.Service.Domain;
-using VallaLio.Business.Schedule.Service.BaseDto;
 using VallaLio.Solution.SmartLoyalty.Auth;
 
 namespace VallaLio.Solution.SmartLoyalty.Notification
