@@ -1,5 +1,3 @@
-using VallaLio.Solution.SmartLoyalty.Extend.Support;
-
 namespace VallaLio.Solution.SmartLoyalty.Service
 {
     /// <summary>

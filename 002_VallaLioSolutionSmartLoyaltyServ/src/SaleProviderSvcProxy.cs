@@ -1,6 +1,4 @@
 using VallaLio.Seed.NLayer.ExceptionHandling;
-using VallaLio.Seed.NLayer.ExceptionHandling.Extensions;
-using VallaLio.Solution.SmartLoyalty.Extend.Support;
 using VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext;
 using System;
 using System.Collections.Generic;

@@ -41,8 +41,8 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext {
             return new RunQuery.SaleProvider.RunGetPersonListByUid().Run(this, new object[] { uidSerie, this.branchOfficeId });
         }
 
-        public UpdateDataResponse UpdateData(Entity.Notification[] notification, Entity.UpdateData[] updateData) {
-            return new RunQuery.SaleProvider.RunUpdateData().Run(this, new object[] { notification, updateData, this.branchOfficeId });
+        public UpdateDataResponse UpdateData(Entity.Notification[] notification, Entity.UpdateData[] updateData, int minAgeCustomer) {
+            return new RunQuery.SaleProvider.RunUpdateData().Run(this, new object[] { notification, updateData, this.branchOfficeId, minAgeCustomer });
         }
 
         public SaleResponse AddSale(Entity.Sale sale) {
@@ -73,8 +73,8 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext {
             return new RunQuery.SaleProvider.RunNewCard().Run(this, new object[] { cardNumber, uidCode, uidSerie, this.branchOfficeId });
         }
 
-        public ActivateCardResponse ActivateCustomer(string cardNumber, string uidCode, string uidSerie) {
-            return new RunQuery.SaleProvider.RunActivateCustomer().Run(this, new object[] { cardNumber, uidCode, uidSerie, this.branchOfficeId });
+        public ActivateCardResponse ActivateCustomer(string cardNumber, string uidCode, string uidSerie, int minAgeCustomer) {
+            return new RunQuery.SaleProvider.RunActivateCustomer().Run(this, new object[] { cardNumber, uidCode, uidSerie, this.branchOfficeId, minAgeCustomer });
         }
 
         public TokenIdentityResponse NewTokenIdentity(string cardNumber, string uidCode, string uidSerie) {

@@ -1,4 +1,3 @@
-using VallaLio.Solution.SmartLoyalty.Core.Shared;
 using VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.Entity;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,4 @@
 using VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.Entity;
-using VallaLio.Solution.SmartLoyalty.Service.SurveyContext;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

@@ -35,8 +35,8 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
                 UidCode = result.UidCode,
                 CardNumber = result.CardNumber,
                 Pending = result.Pending,
-                Notifications = result.Notifications == null ? new Notification[0] : result.Notifications.Select(
-                    r => new Notification
+                Notifications = result.Notifications == null ? new Entity.Notification[0] : result.Notifications.Select(
+                    r => new Entity.Notification
                     {
                         Id = r.Id.ToString(),
                         Data = r.Data,

@@ -41,8 +41,8 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
                         UidCode = x.UidCode,
                         CardNumber = x.CardNumber,
                         Pending = x.Pending,
-                        Notifications = x.Notifications == null ? new Notification[0] : x.Notifications.Select(
-                        r => new Notification
+                        Notifications = x.Notifications == null ? new Entity.Notification[0] : x.Notifications.Select(
+                        r => new Entity.Notification
                         {
                             Id = r.Id.ToString(),
                             Data = r.Data,

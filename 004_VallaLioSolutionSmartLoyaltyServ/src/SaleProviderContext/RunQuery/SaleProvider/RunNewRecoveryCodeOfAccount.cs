@@ -90,15 +90,15 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
 					UidCode = response.UidCode,
 					CardNumber = response.CardNumber,
 					Pending = response.Pending,
-					Notifications = response.Notifications == null ? new Notification[0] : response.Notifications.Select(r =>
-									new Notification()
+					Notifications = response.Notifications == null ? new Entity.Notification[0] : response.Notifications.Select(r =>
+									new Entity.Notification()
 									{
 										Id = r.Id.ToString(),
 										Data = r.Data,
 										EntityId = r.EntityId,
 										EntityTypeCode = r.EntityTypeCode,
 										NotificationTypeCode = r.NotificationTypeCode,
-										NotifiedDate = r.NotifiedDate.GetValueOrDefault(DateTime.MinValue).DateTime
+										NotifiedDate = r.NotifiedDate.GetValueOrDefault(DateTimeOffset.MinValue).DateTime
 									}).ToArray(),
 					CurrentCard = response.CurrentCard.ToCard(),
 					Promotions = response.Promotions.ToPromotions()

@@ -1,0 +1,25 @@
+using VallaLio.Solution.SmartLoyalty.Service.Response;
+
+namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.Response
+{
+    public class CustPromoWithScanCodeListResponse : BaseResponse
+    {
+        public CustPromoWithScanCodeListResponse()
+        {
+        }
+
+        public CustPromoWithScanCodeListResponse(ResponseData responseData, ResponseData[] businessData = null)
+            : base(responseData, businessData)
+        {
+        }
+
+        public Entity.Customer Customer { get; set; }
+        public string UidSerie { get; set; }
+        public string UidCode { get; set; }
+        public string CardNumber { get; set; }
+        public bool Pending { get; set; }
+        public Entity.Notification[] Notifications { get; set; }
+        public Entity.Card CurrentCard { get; set; }
+        public Entity.PromotionWithScan[] Promotions { get; set; }
+    }
+}
