@@ -134,9 +134,7 @@ namespace VallaLio.Solution.SmartLoyalty.Common
                 request.Credentials = new NetworkCredential(userFTP, passwordFTP);
 
                 FtpWebResponse response = (FtpWebResponse)request.GetResponse();
-                // Deletion usually answers 250 (FileActionOK), not 226, so this may return false
-                // even when the file was removed.
-                if (response.StatusCode == FtpStatusCode.ClosingData)
+                if (response.StatusCode == FtpStatusCode.FileActionOK)
                 {
                     result = true;
                 }
@@ -168,9 +166,7 @@ namespace VallaLio.Solution.SmartLoyalty.Common
                 request.Credentials = new NetworkCredential(userFTP, passwordFTP);
 
                 FtpWebResponse response = (FtpWebResponse)request.GetResponse();
-                // Only status 125 counts; a server answering 150 (OpeningData) gives false without
-                // saving anything.
-                if (response.StatusCode == FtpStatusCode.DataAlreadyOpen)
+                if (response.StatusCode == FtpStatusCode.DataAlreadyOpen || response.StatusCode == FtpStatusCode.OpeningData)
                 {
                     StreamReader sourceStream = new StreamReader(response.GetResponseStream());
                     File.WriteAllText(pathDownload + Path.GetFileName(pathFTP), sourceStream.ReadToEnd());

@@ -71,7 +71,7 @@ namespace VallaLio.Solution.SmartLoyalty.Infrastructure
             {
                 // The spreadsheet must exist on disk before zipping, because GenerateZip adds it
                 // from xlsPath.
-                this.GenerateExcel(parameterList, headerNames, xlsPath);
+                this.GenerateExcel(parameterList, headerNames, xlsPath).Dispose();
 
                 List<string> lstFiels = new List<string>();
                 lstFiels.Add(xlsPath);
@@ -125,10 +125,7 @@ namespace VallaLio.Solution.SmartLoyalty.Infrastructure
         {
             try
             {
-                using (FileStream fileStream = File.OpenRead(filePath))
-                {
-                    return fileStream;
-                }
+                return File.OpenRead(filePath);
             }
             catch (Exception ex)
             {
