@@ -1,4 +1,6 @@
 using System;
+using System.Linq;
+using VallaLio.Business.Membership.Service.BaseDto;
 using VallaLio.Solution.SmartLoyalty.Auth;
 using Xunit;
 
@@ -24,6 +26,45 @@ namespace VallaLio.Solution.SmartLoyalty.Tests
 
             Assert.False(AuthHelper.IsValidWebServiceUserName(name));
             Assert.Equal(string.Empty, AuthHelper.GetInfoPartFromWebServiceUserName(name, "data"));
+        }
+
+        [Fact]
+        public void LoginPasswordAttributesAreReadBackFromTheUser()
+        {
+            var user = new UserDto();
+            foreach (var attribute in AuthHelper.GenerateAuthAttribute("LoginPassword", "ana", "secreta"))
+                user.SetAuthAttributeValue(attribute.AuthMethodCode, attribute.AttributeCode, attribute.Value);
+
+            Assert.Equal("ana", user.GetUserName());
+            Assert.Equal("secreta", user.GetAuthAttributeValue("LoginPassword", "Password"));
+        }
+
+        [Theory]
+        [InlineData("Facebook", "FacebookKey")]
+        [InlineData("Apple", "AppleKey")]
+        [InlineData("Briredex", "BriredexUserId")]
+        [InlineData("Google", null)]
+        public void OtherLoginMethodsGiveTheirKeyAttributeOrNone(string method, string attributeCode)
+        {
+            var attributes = AuthHelper.GenerateAuthAttribute(method, "ana", "clave-1");
+
+            Assert.Equal(attributeCode == null ? new string[0] : new[] { method + "/" + attributeCode + "=clave-1" },
+                attributes.Select(a => a.AuthMethodCode + "/" + a.AttributeCode + "=" + a.Value));
+        }
+
+        [Fact]
+        public void UserDtoExtensionWritesAndReadsTheLoginPasswordAttributes()
+        {
+            var user = new UserDto();
+            user.SetUserName("ana");
+            user.SetPassword("uno");
+            user.SetPassword("dos");
+            user.SetAuthAttributeValue("LoginPassword", "CryptoPass", "x9");
+
+            Assert.Equal("ana", user.UserName);
+            Assert.Equal("ana", user.GetUserName());
+            Assert.Equal("dos", user.GetAuthAttributeValue("LoginPassword", "Password"));
+            Assert.Equal("x9", user.GetCryptoPass());
         }
     }
 }

@@ -84,7 +84,7 @@ namespace VallaLio.Solution.SmartLoyalty.Code
                     },
                 new AccountRecoveryRequestQuestion
                     {
-                        Code = CodeConst.AccountRecoveryConsumptionQuestionTypeTable.Consumption.Code,
+                        Code = CodeConst.AccountRecoveryConsumptionQuestionTypeTable.ConsumptionProducts.Code,
                         Detail = CodeConst.AccountRecoveryConsumptionQuestionTypeTable.ConsumptionProducts.Description
                     },
                 new AccountRecoveryRequestQuestion

@@ -108,7 +108,7 @@ namespace VallaLio.Solution.SmartLoyalty.Common
                             logValues.Add("LocationTypeCode", locationType);
                         }
 
-                        Extend.Diagnostic.Logg.Warning(entityName + " | Para el filtro configurado no existen BranchOffices asociados.", null);
+                        Extend.Diagnostic.Logg.Warning(entityName + " | Para el filtro configurado no existen BranchOffices asociados.", logValues);
                     }
 
 
