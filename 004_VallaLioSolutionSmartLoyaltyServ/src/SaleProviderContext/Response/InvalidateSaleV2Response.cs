@@ -1,9 +1,8 @@
-using System;
 using VallaLio.Solution.SmartLoyalty.Service.Response;
 
 namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.Response
 {
-    public class InvalidateSaleV2Response : BaseResponse
+    public class InvalidateSaleV2Response : InvalidateSaleResponse
     {
         public InvalidateSaleV2Response()
         {
@@ -14,13 +13,6 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.Response
         {
         }
 
-        public Entity.Sale Sale { get; set; }
-        public int Id { get; set; }
-        public int Points { get; set; }
-        public int CustomerPoints { get; set; }
-        public DateTime SaleDate { get; set; }
-        public Entity.Customer Customer { get; set; }
-        public DateTime InvalidateDate { get; set; }
         public Entity.PointsLogDetail pointsLogDetail { get; set; }
     }
 }
