@@ -3,7 +3,6 @@
 // a sale of one article for that card and lists the branch office's active promotions.
 // Its endpoints (the sale-service stand-in on 127.0.0.1:8081) are in its App.config.
 using System;
-using System.Linq;
 using VallaLio.Solution.SmartLoyalty.Service.Response;
 using VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext;
 using VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.Entity;

@@ -17,9 +17,6 @@ namespace VallaLio.Seed.Blur
     {
         public AttributesAttribute(params string[] attributes)
         {
-            Attributes = attributes;
         }
-
-        public string[] Attributes { get; }
     }
 }

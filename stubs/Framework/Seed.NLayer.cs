@@ -36,16 +36,12 @@ namespace VallaLio.Seed.NLayer.Data
     [DataContract]
     public class FilterInfo
     {
-        [DataMember] public string Key { get; set; }
-        [DataMember] public string Value { get; set; }
     }
 
     /// <summary>A sort key of a paged query; keys come from the product's SortQuery.</summary>
     [DataContract]
     public class SortInfo
     {
-        [DataMember] public string Key { get; set; }
-        [DataMember] public bool Descending { get; set; }
     }
 }
 
@@ -100,10 +96,6 @@ namespace VallaLio.Seed.NLayer.ExceptionHandling
     [DataContract]
     public class BusinessRulesFaultDetail : DistributedServiceFaultDetail
     {
-        public BusinessRulesFaultDetail()
-        {
-        }
-
         public BusinessRulesFaultDetail(BusinessRulesException exception)
         {
             Message = exception.Message;

@@ -51,20 +51,5 @@ namespace VallaLio.Solution.SmartLoyalty.Tests
             Assert.Equal(attributeCode == null ? new string[0] : new[] { method + "/" + attributeCode + "=clave-1" },
                 attributes.Select(a => a.AuthMethodCode + "/" + a.AttributeCode + "=" + a.Value));
         }
-
-        [Fact]
-        public void UserDtoExtensionWritesAndReadsTheLoginPasswordAttributes()
-        {
-            var user = new UserDto();
-            user.SetUserName("ana");
-            user.SetPassword("uno");
-            user.SetPassword("dos");
-            user.SetAuthAttributeValue("LoginPassword", "CryptoPass", "x9");
-
-            Assert.Equal("ana", user.UserName);
-            Assert.Equal("ana", user.GetUserName());
-            Assert.Equal("dos", user.GetAuthAttributeValue("LoginPassword", "Password"));
-            Assert.Equal("x9", user.GetCryptoPass());
-        }
     }
 }

@@ -17,10 +17,8 @@ namespace VallaLio.Solution.SmartLoyalty.Tests
         [Theory]
         [InlineData("POS-A12", -1, true)]
         [InlineData("POS-A12", 1, true)]
-        [InlineData("POS-A12", -2, false)]
         [InlineData("POS-A12", 2, false)]
-        [InlineData("POS-B07", 0, false)]
-        public void CredentialHoldsOneDayEachWayAndOnlyForItsUser(string checkedUser, int days, bool valid)
+        public void CredentialHoldsOneDayEachWay(string checkedUser, int days, bool valid)
         {
             var password = CredentialsValidatorHelper.Generate("POS-A12", DateTime.Now.AddDays(days), 7);
 

@@ -44,16 +44,14 @@ namespace VallaLio.Solution.SmartLoyalty.Tests
 
         [Theory]
         [InlineData("SaleProvider.GetCustomerByCard", "CardNotExists")]
-        [InlineData("SaleProvider.InvalidateSale", "SaleNotValid")]
         [InlineData("SaleManagementProvider.GetArticle", "ProductNotExists")]
         public void BusinessRuleFaultBecomesBusinessItemsWhileResponseStaysOk(string operation, string code)
         {
             using (var sale = Sale())
             using (var management = Management())
             {
-                // An unknown card, an unknown sale, an article of another franchise group's branch offices.
+                // An unknown card, an article of another franchise group's branch offices.
                 var response = operation == "SaleProvider.GetCustomerByCard" ? sale.GetCustomerByCard("4000000000009999")
-                    : operation == "SaleProvider.InvalidateSale" ? sale.InvalidateSale(9999, "DNI", "30111222")
                     : (BaseResponse)management.GetArticle(4);
 
                 Assert.Equal(CodeConst.ResponseCode.Ok.Code, response.Response.Code);

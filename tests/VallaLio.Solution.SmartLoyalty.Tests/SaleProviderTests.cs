@@ -108,6 +108,8 @@ namespace VallaLio.Solution.SmartLoyalty.Tests
 
                 Assert.Equal((300, before - 300), (exchange.Points, exchange.CustomerPoints));
                 Assert.Equal(2, Assert.Single(exchange.Exchange.Detail).ExchangeOptionId);
+                Assert.Equal("El canje seleccionado no existe en la base de datos.",
+                    Assert.Single(provider.AddExchange(NewExchange(AnaId, 99)).Business).Message);
             }
         }
 

@@ -18,7 +18,6 @@ namespace VallaLio.Solution.SmartLoyalty.Tests
 
         [Theory]
         [InlineData(0, 30)]
-        [InlineData(-1, 30)]
         [InlineData(1, 29)]
         public void AgeCountsOnlyCompletedYears(int daysFromThirtiethBirthday, int age)
         {

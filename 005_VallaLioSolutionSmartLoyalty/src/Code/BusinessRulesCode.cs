@@ -1230,13 +1230,13 @@ public static BusinessRuleData UsedCard {
 		public static BusinessRuleData ExchangeOptionNotExists {
 			get { return _EXCHANGEOPTIONNOTEXISTS ?? (_EXCHANGEOPTIONNOTEXISTS = new BusinessRuleData {
 				Code = "ExchangeOptionNotExists",
-				Message = "El canje ya se encuentra activado." }); }
+				Message = "El canje seleccionado no existe en la base de datos." }); }
 		}
 		
 		public static BusinessRuleData ExchangeOptionActivated {
 			get { return _EXCHANGEOPTIONACTIVATED ?? (_EXCHANGEOPTIONACTIVATED = new BusinessRuleData {
 				Code = "ExchangeOptionActivated",
-				Message = "El canje seleccionado no existe en la base de datos." }); }
+				Message = "El canje ya se encuentra activado." }); }
 		}
 
 		public static BusinessRuleData ExchangeOptionCanNotActivate {

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Text;
 using VallaLio.Business.Membership.Service.BaseDto;
+using VallaLio.Seed.Blur;
 using VallaLio.Seed.Comm;
 using VallaLio.Seed.NLayer.Application;
 using VallaLio.Solution.SmartLoyalty.Extend.Notification;
