@@ -69,7 +69,8 @@ namespace VallaLio.Solution.SmartLoyalty.Extend.Diagnostic
                 var report = data
                     .Union(businessRulesException.Report
                         .Select(r => new KeyValuePair<string, string>($"BusinessReport-{r.Code}", r.Message)))
-                    .ToDictionary(x => x.Key, x => x.Value);
+                    .GroupBy(x => x.Key)
+                    .ToDictionary(g => g.Key, g => string.Join("; ", g.Select(x => x.Value)));
 
                 LoggerFactory.MainLogger.Warning(
                     $"BusinessRule-{ex.GetType()}: {message}",
@@ -102,11 +103,12 @@ namespace VallaLio.Solution.SmartLoyalty.Extend.Diagnostic
 
                 // Report items become keys "BusinessReport-{Code}"; a report code "X1" with
                 // message "Bad" adds "BusinessReport-X1" = "Bad". Union drops only identical
-                // pairs, so a duplicate key with a different value makes ToDictionary throw.
+                // pairs, so values that still share a key are joined into one entry.
                 var report = data
                     .Union(businessRulesException.Report
                         .Select(r => new KeyValuePair<string, string>($"BusinessReport-{r.Code}", r.Message)))
-                    .ToDictionary(x => x.Key, x => x.Value);
+                    .GroupBy(x => x.Key)
+                    .ToDictionary(g => g.Key, g => string.Join("; ", g.Select(x => x.Value)));
 
                 // The operation code and name are appended to the warning text because warnings
                 // take no separate operation field.

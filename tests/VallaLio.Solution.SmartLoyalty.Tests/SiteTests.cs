@@ -153,6 +153,27 @@ namespace VallaLio.Solution.SmartLoyalty.Tests
             Assert.Equal(withOperation, entries.Any(e => e.Message.Contains("[OP] LogInUser: Ingreso al sistema")));
         }
 
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void BusinessReportItemsSharingACodeAreLoggedInOneEntry(bool withOperation)
+        {
+            var marker = Guid.NewGuid().ToString();
+            var data = new Dictionary<string, string> { { "Marker", marker } };
+            var ex = new BusinessRulesException("Reglas", new[]
+            {
+                new BusinessRuleReportItem { Code = "X1", Message = "Primera" },
+                new BusinessRuleReportItem { Code = "X1", Message = "Segunda" }
+            });
+
+            if (withOperation)
+                Logg.Error(ex, CodeConst.OperationCode.LogInUser, data);
+            else
+                Logg.Error(ex, data);
+
+            Assert.Contains("BusinessReport-X1=Primera; Segunda", LogRecorder.With(marker).Last().Message);
+        }
+
         [Fact]
         public void WithoutAMainLoggerNothingIsWritten()
         {
