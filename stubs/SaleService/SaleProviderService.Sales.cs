@@ -73,7 +73,6 @@ namespace VallaLio.SaleService
             var card = customer.CurrentCard;
             sale.Id = store.Sales.Count + 1;
             sale.SaleDate = sale.SaleDate ?? DateTimeOffset.Now;
-            sale.Delivery = sale.Delivery ?? false;
             sale.CustomerId = customer.Id;
             sale.CustomerCardId = card?.Id;
             sale.CardNumber = card?.Number;

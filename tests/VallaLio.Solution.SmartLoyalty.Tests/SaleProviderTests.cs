@@ -75,6 +75,7 @@ namespace VallaLio.Solution.SmartLoyalty.Tests
                 var saleV3 = provider.AddSaleV3(new SaleV2 { CustomerId = AnaId, Detail = detail });
 
                 Assert.Equal((25, before + 25, "Ana"), (sale.Points, sale.CustomerPoints, provider.GetCustomerByUid("DNI", "30111222").Customer.FirstName));
+                Assert.Null(sale.Sale.Delivery);
                 Assert.Equal((25, before + 50, saleV2.Id), (saleV2.Points, saleV2.CustomerPoints, Assert.Single(saleV2.Sale.OtherAttributes).SaleId));
                 Assert.Equal((25, 0, before + 75), (saleV3.PointsEarn, saleV3.PointsDiscount, saleV3.CustomerPoints));
             }

@@ -131,7 +131,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery
                 CustomerUidCode = dto.CustomerUidCode,
                 CustomerUidSerie = dto.CustomerUidSerie,
                 CardNumber = dto.CardNumber,
-                Delivery = dto.Delivery.Value,
+                Delivery = dto.Delivery,
                 Detail = dto.Detail.Select(r => new SaleDetail
                 {
                     Id = r.Id,
