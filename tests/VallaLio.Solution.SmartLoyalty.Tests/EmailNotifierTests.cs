@@ -4,6 +4,7 @@ using System.Net.Mail;
 using System.Text;
 using System.Text.RegularExpressions;
 using VallaLio.Business.Membership.Service.BaseDto;
+using VallaLio.Seed.Cryptography;
 using VallaLio.Solution.SmartLoyalty.Auth;
 using VallaLio.Solution.SmartLoyalty.Notification;
 using Xunit;
@@ -78,6 +79,17 @@ namespace VallaLio.Solution.SmartLoyalty.Tests
             else
                 Assert.Null(error);
             Assert.Null(smtp.MessageTo(recipient));
+        }
+
+        [Theory]
+        [InlineData(0, true)]
+        [InlineData(-1, false)]
+        public void RecoveryTokenHoldsThroughItsDateOnly(int daysFromToday, bool valid)
+        {
+            var user = new UserDto { Id = Guid.NewGuid(), UserName = "aperez" };
+            var token = Crypto.Encode(string.Format("{0}*{1}*{2}", DateTime.Today.AddDays(daysFromToday), user.Id, user.UserName), string.Empty, 0);
+
+            Assert.Equal(valid, ValidityToken.ValidateRecoveryToken(user.Id, user.UserName, token, false, 2));
         }
 
         /// <summary>The message with its quoted-printable parts and headers decoded (UTF-8).</summary>

@@ -20,9 +20,8 @@ namespace VallaLio.Solution.SmartLoyalty.Auth
         {
             try
             {
-                int hoursDayWithSign = validPeriodInDays != null ? validPeriodInDays.Value * -24 : -24;
                 DateTime expiredDate = DateTime.FromBinary(BitConverter.ToInt64(Convert.FromBase64String(token.Replace(" ", "+")), 0));
-                return validatePeriod ? expiredDate >= DateTime.UtcNow.AddHours(hoursDayWithSign) : true;
+                return validatePeriod ? expiredDate >= DateTime.Today : true;
             }
             catch (Exception ex)
             {
@@ -47,10 +46,9 @@ namespace VallaLio.Solution.SmartLoyalty.Auth
         {
             try
             {
-                int hoursDayWithSign = validPeriodInDays != null ? validPeriodInDays.Value * -24 : -24;
                 var parseToken = Crypto.Decode(token, string.Empty, 0).Split('*');
-                if ((userFirstLogin == true && (DateTime.Parse(parseToken[0]) < DateTime.UtcNow.AddHours(hoursDayWithSign) || parseToken[1] != userId.ToString())) ||
-                    (userFirstLogin == false && (DateTime.Parse(parseToken[0]) < DateTime.UtcNow.AddHours(hoursDayWithSign) || parseToken[1] != userId.ToString() || !parseToken[2].SequenceEqual(username)))
+                if ((userFirstLogin == true && (DateTime.Parse(parseToken[0]) < DateTime.Today || parseToken[1] != userId.ToString())) ||
+                    (userFirstLogin == false && (DateTime.Parse(parseToken[0]) < DateTime.Today || parseToken[1] != userId.ToString() || !parseToken[2].SequenceEqual(username)))
                     )
                 {
                     return false;
