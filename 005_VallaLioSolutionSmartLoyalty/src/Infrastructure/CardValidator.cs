@@ -14,7 +14,11 @@ namespace VallaLio.Solution.SmartLoyalty.Infrastructure
                 return false;
             }
             string valorIngresadoSinDV = cadena.Substring(2, 9);
-            int valorIngresadoDV = int.Parse(cadena.Substring(10, 1));
+            int valorIngresadoDV;
+            if (!int.TryParse(cadena.Substring(10, 1), out valorIngresadoDV))
+            {
+                return false;
+            }
             #region inicializar vector
             int[] vectorCoeficientes = new int[8] { 5, 6, 7, 6, 5, 2, 4, 3 };
             #endregion
