@@ -42,6 +42,16 @@ namespace VallaLio.Solution.SmartLoyalty.Tests
         }
 
         [Fact]
+        public void ValidateEmailLinkCarriesAPlusAddressEncoded()
+        {
+            var user = new UserDto { Id = Guid.NewGuid(), UserName = "aperez", FirstName = "Ana", Email = "ana+club@smartloyalty.test" };
+
+            CustomersEmailNotifier.ValidateEmailAddress(user, "https://club.test", Templates, "https://content.test/", "info@smartloyalty.test");
+
+            Assert.Contains("&user=" + user.Id + "&email=ana%2Bclub%40smartloyalty.test'", Decoded(smtp.MessageTo(user.Email)));
+        }
+
+        [Fact]
         public void CatalogMailingCarriesTheProcessedFileAsAttachment()
         {
             var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "sl-mail-" + Guid.NewGuid())).FullName;

@@ -213,15 +213,15 @@ namespace VallaLio.Solution.SmartLoyalty.Notification
         }
 
         /// <summary>
-        /// The validation link carries the token, the user id and the raw e-mail address. An
-        /// address containing '+' or '&amp;' is placed in the query unescaped.
+        /// The validation link carries the token, the user id and the URL-encoded e-mail
+        /// address, so an address containing '+' or '&amp;' keeps its value in the query.
         /// </summary>
         public static void ValidateEmailAddress(UserDto user, string url, string filePath, string contentHttpPath, string infoEmailFrom )
         {
             // The token is derived from both e-mail and user name. A change to either one between
             // sending and clicking can make validation fail.
             string validityToken = ValidityToken.CreateToken(user.Email, user.UserName, 2);
-            url = url + "/Account/ValidateEmailAddress?t=" + validityToken + "&user=" + user.Id + "&email=" + user.Email;
+            url = url + "/Account/ValidateEmailAddress?t=" + validityToken + "&user=" + user.Id + "&email=" + WebUtility.UrlEncode(user.Email);
 
             StreamReader sr = new StreamReader(filePath + "\\validate-email.htm", System.Text.Encoding.UTF8);
             StreamReader headerFile = new StreamReader(filePath + "\\Header.html", System.Text.Encoding.UTF8);

@@ -140,9 +140,9 @@ namespace VallaLio.Solution.SmartLoyalty.Infrastructure.Notification
             //Crear token válido hasta 2 días desde envío
             string token = ValidityToken.CreateToken(user.Email, user.UserName, 2);
 
-            // user.Email is appended unencoded, so an address containing '+' or '&' reaches the
-            // query string as is.
-            url = url + "/Account/ValidateEmailAddress?t=" + token + "&user=" + user.Id + "&email=" + user.Email;
+            // user.Email is URL-encoded, so an address containing '+' or '&' keeps its value in the
+            // query string.
+            url = url + "/Account/ValidateEmailAddress?t=" + token + "&user=" + user.Id + "&email=" + WebUtility.UrlEncode(user.Email);
 
             string body = string.Empty;
 
