@@ -112,7 +112,14 @@ namespace VallaLio.Solution.SmartLoyalty.Infrastructure.Notification
             message.AlternateViews.Add(AlternateView.CreateAlternateViewFromString(plainBody, null, "text/plain"));
             message.AlternateViews.Add(htmlView);
 
-            smtpClient.Send(message);
+            try
+            {
+                smtpClient.Send(message);
+            }
+            finally
+            {
+                message.Dispose();
+            }
         }
     }
 }
