@@ -27,13 +27,12 @@ namespace VallaLio.Solution.SmartLoyalty.Infrastructure
         {
             try
             {
-                var oldHours = validPeriodInDays.HasValue ? validPeriodInDays.Value * -24 : -24;
                 var decodeDate = DateTime.FromBinary(BitConverter.ToInt64(Convert.FromBase64String(token.Replace(" ", "+")), 0));
 
                 Boolean valid;
                 if (validatePeriod)
                 {
-                    valid = decodeDate >= DateTime.UtcNow.AddHours(oldHours);
+                    valid = decodeDate >= DateTime.Today;
                 }
                 else
                 {
@@ -66,9 +65,8 @@ namespace VallaLio.Solution.SmartLoyalty.Infrastructure
         public static bool ValidateRecoveryToken(Guid userId,string username,string token,bool userFirstLogin=false, int? validPeriodInDays = null) {
             try
             {
-                var oldHours = validPeriodInDays.HasValue ? validPeriodInDays.Value * -24 : -24;
                 var values = Seed.Cryptography.Crypto.Decode(token).Split('*');
-                if ((!userFirstLogin && (DateTime.Parse(values[0]) < DateTime.UtcNow.AddHours(oldHours) || values[1]!=userId.ToString() || !values[2].SequenceEqual(username)))||(userFirstLogin && (DateTime.Parse(values[0])< DateTime.UtcNow.AddHours(oldHours) || values[1] !=userId.ToString()))){
+                if ((!userFirstLogin && (DateTime.Parse(values[0]) < DateTime.Today || values[1]!=userId.ToString() || !values[2].SequenceEqual(username)))||(userFirstLogin && (DateTime.Parse(values[0])< DateTime.Today || values[1] !=userId.ToString()))){
                     return false;
                 }
                 return true;
