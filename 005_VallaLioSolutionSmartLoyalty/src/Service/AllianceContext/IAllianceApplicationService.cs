@@ -63,6 +63,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.AllianceContext
         /// </summary>
         /// <param name="allianceBenefitId">Specified AllianceBenefit Id</param>
         /// <returns>An <see cref="AllianceBenefitDto"/> for the specified AllianceBenefit</returns>
+        [OperationContract]
         AllianceBenefitDto GetAllianceBenefit(int allianceBenefitId);
 
         /// <summary>
