@@ -84,19 +84,19 @@ namespace VallaLio.Solution.SmartLoyalty.Service.CampaignContext
         [OperationContract]
         [FaultContract(typeof(BusinessRulesFaultDetail))]
         bool ValidatePromotionalCode(int campaingId, string code);
-        [OperationContract]
+        [OperationContract(Name = "ValidatePromotionalCodeWithUid")]
         [FaultContract(typeof(BusinessRulesFaultDetail))]
         bool ValidatePromotionalCode(int campaingId, string code, string uidCode, string uidSerie);
 
-        [OperationContract]
+        [OperationContract(Name = "ValidatePromotionalCodeWithCustomer")]
         [FaultContract(typeof(BusinessRulesFaultDetail))]
         bool ValidatePromotionalCode(int campaingId, string code, Guid customerId);
 
-        [OperationContract]
+        [OperationContract(Name = "ValidatePromotionalCodeByCustomer")]
         [FaultContract(typeof(BusinessRulesFaultDetail))]
         bool ValidatePromotionalCode(int campaingId, Guid customerId);
 
-        [OperationContract]
+        [OperationContract(Name = "ValidatePromotionalCodeByUid")]
         [FaultContract(typeof(BusinessRulesFaultDetail))]
         bool ValidatePromotionalCode(int campaingId, string uidCode, string uidSerie);
 
@@ -112,7 +112,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.CampaignContext
         [FaultContract(typeof(BusinessRulesFaultDetail))]
         PromotionalCodeDto GetPromotionalCode(int campaingId, string code);
 
-        [OperationContract]
+        [OperationContract(Name = "GetPromotionalCodeByCode")]
         [FaultContract(typeof(BusinessRulesFaultDetail))]
         PromotionalCodeDto GetPromotionalCode(string code);
 
