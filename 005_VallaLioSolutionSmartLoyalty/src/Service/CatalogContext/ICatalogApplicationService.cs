@@ -95,7 +95,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.CatalogContext
         [FaultContract(typeof(BusinessRulesFaultDetail))]
         CatalogDto UpdateAutorizedUsersCatalog(int catalogId, Guid userId, IUserManagementApplicationService userManagementSvc);
 
-        [OperationContract]
+        [OperationContract(Name = "UpdateCatalogDtoWithPersons")]
         [FaultContract(typeof(BusinessRulesFaultDetail))]
         CatalogDto UpdateCatalogDto(CatalogDto catalogInfo, List<PersonDto> persons);
 
