@@ -184,7 +184,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.CustomerContext
         /// <summary>
         /// Lista las promociones existentes
         /// </summary>
-        [OperationContract]
+        [OperationContract(Name = "QueryCustomerPromotionsByCustomer")]
         ICollection<CustomerPromotionBaseDto> QueryCustomerPromotions(Guid customerId, string queryType);
 
         /// <summary>
@@ -207,7 +207,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.CustomerContext
         /// <param name="uidCode">Código de la tarjeta.</param>
         /// <param name="uidSerie">Serie de la tarjeta.</param>
         /// <returns>Datos correspondientes al Cliente.<br />Puede ser null cuando no se encuentra el Cliente.</returns>
-        [OperationContract]
+        [OperationContract(Name = "GetCustomerByUid")]
         CustomerDto GetCustomer(string uidCode, string uidSerie);
 
         /// <summary>
@@ -268,7 +268,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.CustomerContext
         /// <param name="uidCode">Código de la tarjeta.</param>
         /// <param name="uidSerie">Serie de la tarjeta.</param>
         /// <returns>Datos correspondientes al Cliente.<br />Puede ser null cuando no se encuentra el Cliente.</returns>
-        [OperationContract]
+        [OperationContract(Name = "GetCustomerUnsubscriptionByUid")]
         CustomerUnsubscriptionDto GetCustomerUnsubscription(string uidCode, string uidSerie);
 
 
@@ -296,7 +296,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.CustomerContext
         /// <param name="sortInfo">Para ordenar el lista de clientes.</param>
         /// <param name="filterInfo">Para filtrar la lista de clientes.</param>
         /// <returns>Lista de clientes para mailing.</returns>
-        [OperationContract]
+        [OperationContract(Name = "GetCustomerForMailingPaged")]
         CustomerMailingListDto GetCustomerForMailing(
             int? pageIndex,
             int? pageSize,
@@ -514,7 +514,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.CustomerContext
         /// <param name="uidCode">Código de la tarjeta. </param>
         /// <param name="uidSerie">Serie de la tarjeta. </param>
         /// <returns>Datos de la tarjeta pendiente.<br /> Es null si no existe tarjeta con los criterios establecidos. </returns>
-        [OperationContract]
+        [OperationContract(Name = "GetPendingCardByUid")]
         CardDto GetPendingCard(String uidCode, String uidSerie);
 
         /// <summary>
@@ -697,9 +697,9 @@ namespace VallaLio.Solution.SmartLoyalty.Service.CustomerContext
 
         /// <summary>
         /// Overload keyed by customer id. WCF needs distinct operation names for overloads, so this
-        /// one and the four-argument version cannot both be exposed as they stand.
+        /// one is exposed under its own operation name.
         /// </summary>
-        [OperationContract]
+        [OperationContract(Name = "GetCustomerRecoveryCodeByCustomerId")]
         CustomerRecoveryCodeDto GetCustomerRecoveryCode(
                 Guid customerId);
 
