@@ -72,7 +72,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.ExchangeOptionContext
         /// </summary>
         /// <param name="filterInfos">Condiciones para filtrar las ExchangeOptions a contar. Si no se suminstra se listan todas.</param>
         /// <returns>Número de ExchangeOptions</returns>
-        [OperationContract]
+        [OperationContract(Name = "CountExchangeOptionByFilters")]
         [FaultContract(typeof(BusinessRulesFaultDetail))]
         int CountExchangeOption(
             ICollection<FilterInfo> filterInfos);
@@ -118,7 +118,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.ExchangeOptionContext
         /// <param name="sortInfo">Ordenamiento de los datos. Es importante ordenar la consulta para garantizar que los datos obtenidos sean consistentes entre consultas.</param>
         /// <param name="filterInfo">Condiciones para filtrar los datos. Si no se suminstra se listan todos.</param>
         /// <returns>Lista de datos de ExchangeOptions.</returns>
-        [OperationContract]
+        [OperationContract(Name = "QueryExchangeOptionByFilters")]
         ICollection<ExchangeOptionDto> QueryExchangeOption(
             int pageIndex,
             int pageSize,
