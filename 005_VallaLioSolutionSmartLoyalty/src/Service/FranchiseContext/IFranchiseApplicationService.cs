@@ -170,7 +170,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.FranchiseContext
         /// <summary>
         /// Método para obtener la sucursal indicada
         /// </summary>
-        [OperationContract]
+        [OperationContract(Name = "GetBranchOfficeByCode")]
         BranchOfficeDto GetBranchOffice(string branchOfficeCode);
 
         /// <summary>
@@ -194,7 +194,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.FranchiseContext
         /// <summary>
         /// Método para obtener el empleado de franquicia indicado
         /// </summary>
-        [OperationContract]
+        [OperationContract(Name = "GetFranchiseStaffByUid")]
         FranchiseStaffDto GetFranchiseStaff(string uidCode, string uidSerie);
 
         /// <summary>
