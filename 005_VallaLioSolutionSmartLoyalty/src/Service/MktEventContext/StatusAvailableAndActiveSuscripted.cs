@@ -16,9 +16,8 @@ namespace VallaLio.Solution.SmartLoyalty.Service.MktEventContext
             // no defined order among them.
             order = 1;
             name = "Vigente y Activa";
-            // Four empty slots. HasThisState skips null entries, so an array that is never filled
-            // matches every event.
             expression = new ExpressionState[NumberOfConditions];
+            SetExpression();
             visible = true;
             specName = "AvailableAndActiveSubscripted";
             suscripted = true;
