@@ -14,6 +14,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.MktEventContext
             order = 1;
             name = "Deshabilitadas";
             expression = new ExpressionState[NumberOfConditions];
+            SetExpression();
             visible = true;
             specName = "Disabled";
             // False, so this state covers non-subscription events.
