@@ -14,6 +14,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.MktEventContext
             order = 1;
             name = "Finalizadas";
             expression = new ExpressionState[NumberOfConditions];
+            SetExpression();
             visible = true;
             specName = "Ended";
             suscripted = false   ;
