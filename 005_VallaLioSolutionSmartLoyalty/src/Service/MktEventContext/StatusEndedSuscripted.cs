@@ -16,6 +16,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.MktEventContext
             name = "Finalizadas";
             // Two slots, left null until they are assigned.
             expression = new ExpressionState[NumberOfConditions];
+            SetExpression();
             visible = true;
             specName = "EndedSubscripted";
             suscripted = true;
