@@ -16,6 +16,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.MktEventContext
             name = "Pendientes de Activación";
             // Four slots. Null entries are ignored during evaluation.
             expression = new ExpressionState[NumberOfConditions];
+            SetExpression();
             visible = true;
             specName = "AvailableAndActiveToManage";
             suscripted = true;
