@@ -11,6 +11,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.PointsContext
     /// itself chooses which stored operation they act on. No member declares
     /// BusinessRulesFaultDetail.
     /// </summary>
+    [ServiceContract]
     public interface IPointsExpireApplicationService
     {
         #region Operation
