@@ -79,10 +79,10 @@ namespace VallaLio.Solution.SmartLoyalty.Service.PromotionContext
           bool preFiltredPromotions = false);
 
         /// <summary>
-        /// Same operation name as the single-filter query above, taking a list of filters instead
+        /// Same method name as the single-filter query above, taking a list of filters instead
         /// of one.
         /// </summary>
-        [OperationContract]
+        [OperationContract(Name = "QueryPromotionApplyByFilterList")]
         ICollection<PromotionDto> QueryPromotionApply(
           int pageIndex, int pageSize,
           ICollection<SortInfo> sortInfo,
