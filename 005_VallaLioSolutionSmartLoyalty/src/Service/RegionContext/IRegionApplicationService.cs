@@ -48,7 +48,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.RegionContext
         /// <summary>
         /// Unpaged overload with the same name as the paged query, returning base DTOs.
         /// </summary>
-        [OperationContract]
+        [OperationContract(Name = "QueryRegionUnpaged")]
         ICollection<RegionBaseDto> QueryRegion();
 
         [OperationContract]
