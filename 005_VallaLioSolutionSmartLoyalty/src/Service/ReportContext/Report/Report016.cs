@@ -18,8 +18,8 @@ namespace VallaLio.Solution.SmartLoyalty.Service.ReportContext.Report
         public override ICollection<Report016Compose> Compose()
         {
             // Rows sharing (Id1, Id2) collapse into one, with Id1 as the customer key and Id2 as
-            // the week. This source keeps the largest value, while the other four add their
-            // duplicates together.
+            // the week. This source keeps the largest value, as do the kgs, points and promotions
+            // sources, while the weekly sales source adds its duplicates together.
             var dailyFrequency =
                 from dl in
                     (from g in Measures.CustomerMaxDailyFrequency.GroupBy(dl => new { dl.Id1, dl.Id2 })
@@ -66,8 +66,8 @@ namespace VallaLio.Solution.SmartLoyalty.Service.ReportContext.Report
                     j1.TotalDays
                 };
 
-            // Duplicates are summed rather than maxed, so two rows of 3 and 4 for the same
-            // customer and week give 7.
+            // Duplicates are maxed, so two rows of 3 and 4 for the same customer and week
+            // give 4.
             var kgsBySale =
                 from ul in
                     (from g in Measures.CustomerMaxKgsBySale.GroupBy(ul => new { ul.Id1, ul.Id2 })
@@ -75,7 +75,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.ReportContext.Report
                      {
                          CId = g.Key.Id1,
                          WeekId = g.Key.Id2,
-                         value = g.Sum(r => r.Value)
+                         value = g.Max(r => r.Value)
                      })
                 join w in Dimensions.Week on ul.WeekId equals w.Id into join1
                 from j1 in join1.DefaultIfEmpty()
@@ -96,7 +96,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.ReportContext.Report
                      {
                          CId = g.Key.Id1,
                          WeekId = g.Key.Id2,
-                         value = g.Sum(r => r.Value)
+                         value = g.Max(r => r.Value)
                      })
                 join w in Dimensions.Week on pl.WeekId equals w.Id into join1
                 from j1 in join1.DefaultIfEmpty()
@@ -117,7 +117,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.ReportContext.Report
                      {
                          CId = g.Key.Id1,
                          WeekId = g.Key.Id2,
-                         value = g.Sum(r => r.Value)
+                         value = g.Max(r => r.Value)
                      })
                 join w in Dimensions.Week on pl.WeekId equals w.Id into join1
                 from j1 in join1.DefaultIfEmpty()
