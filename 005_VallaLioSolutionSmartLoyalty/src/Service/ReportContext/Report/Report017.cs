@@ -30,11 +30,13 @@ namespace VallaLio.Solution.SmartLoyalty.Service.ReportContext.Report
             // below.
             var pointsPromotionGrams = Measures.PointsPromotionGrams;
 
-            // Both joins are inner joins. A branch office with no row in either measure is
-            // dropped. If a measure has several rows for one branch, every pairing is kept. For
-            // example, 2 no-promotion rows and 3 promotion rows for one branch give 6 output rows.
-            return branchOffice.Join(pointsNoPromotionGrams, bo => bo.BranchOfficeId, pnp => pnp.Id3, (bo, pnp) => new { bo, pnp })
-                .Join(pointsPromotionGrams, a => a.bo.BranchOfficeId, pp => pp.Id3, (a, pp) => new Report017Compose
+            // Both joins are group joins. A branch office with no row in either measure is
+            // dropped. If a measure has several rows for one branch, their values are summed into
+            // one output row for that branch.
+            return branchOffice.GroupJoin(pointsNoPromotionGrams, bo => bo.BranchOfficeId, pnp => pnp.Id3, (bo, pnp) => new { bo, pnp })
+                .GroupJoin(pointsPromotionGrams, a => a.bo.BranchOfficeId, pp => pp.Id3, (a, pp) => new { a.bo, a.pnp, pp })
+                .Where(a => a.pnp.Any() || a.pp.Any())
+                .Select(a => new Report017Compose
                     {
                         RegionName = a.bo.RegionName,
                         StateName = a.bo.StateName,
@@ -43,8 +45,8 @@ namespace VallaLio.Solution.SmartLoyalty.Service.ReportContext.Report
                         FranchiseGroupName = a.bo.FranchiseGroupName,
                         BranchOfficeCode = a.bo.BranchOfficeCode,
                         BranchOfficeName = a.bo.BranchOfficeName,
-                        PointsNoPromotionGramsBranchOffice = a.pnp.Value,
-                        PointsPromotionGramsBranchOffice = pp.Value
+                        PointsNoPromotionGramsBranchOffice = a.pnp.Sum(p => p.Value),
+                        PointsPromotionGramsBranchOffice = a.pp.Sum(p => p.Value)
                     }).ToList();
         }
 
@@ -67,7 +69,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.ReportContext.Report
                 });
 
             // Distinct compares with the element type's own equality. Any duplicates that survive
-            // multiply the franchise rows joined by FranchiseGroupId below.
+            // multiply the franchise rows joined by RegionId and FranchiseGroupId below.
             var franchiseGroupResume = Dimensions.FranchiseGroup
                 .Distinct()
                 .Select(f => new
@@ -179,6 +181,19 @@ namespace VallaLio.Solution.SmartLoyalty.Service.ReportContext.Report
 
             // Totales por grupo franquiciado
             var franchiseGroupQuery = pointsNoPromotionGroupFranchiseGroupResume
+                .Concat(pointsPromotionGroupFranchiseGroupResume
+                    .GroupJoin(
+                        pointsNoPromotionGroupFranchiseGroupResume,
+                        pp => new { pp.RegionId, pp.FranchiseGroupId },
+                        pnp => new { pnp.RegionId, pnp.FranchiseGroupId },
+                        (pp, join0) => new { pp, join0 })
+                    .Where(a => !a.join0.Any())
+                    .Select(a => new
+                    {
+                        a.pp.RegionId,
+                        a.pp.FranchiseGroupId,
+                        PointsNoPromotionGramsFranchiseGroup = a.join0.Sum(p => p.PointsNoPromotionGramsFranchiseGroup)
+                    }))
                 .GroupJoin(
                     pointsPromotionGroupFranchiseGroupResume,
                     pnp => new { pnp.RegionId, pnp.FranchiseGroupId },
@@ -191,8 +206,8 @@ namespace VallaLio.Solution.SmartLoyalty.Service.ReportContext.Report
                 )
                 .GroupJoin(
                     franchiseGroupResume,
-                    a => a.pnp.FranchiseGroupId,
-                    f => f.FranchiseGroupId,
+                    a => new { a.pnp.RegionId, a.pnp.FranchiseGroupId },
+                    f => new { f.RegionId, f.FranchiseGroupId },
                     (a, join2) => new { a.pnp, a.j1, join2 }
                 )
                 .SelectMany(
@@ -283,8 +298,8 @@ namespace VallaLio.Solution.SmartLoyalty.Service.ReportContext.Report
             // The query is run once here. In the final projection, a region with no branch offices
             // still yields one row: its ids are Guid.Empty, its branch points are 0 and its
             // province is "Sin provincia". The franchise lookup for that row uses Guid.Empty as
-            // the key. The franchise totals are driven by the no-promotion groups, so a franchise
-            // group that has only promotion points never gets a total. Any missing total becomes
+            // the key. The franchise totals cover every franchise group with points in either
+            // measure. Any missing total becomes
             // 0, and a null region name becomes "Sin región".
             return report017;
         }
