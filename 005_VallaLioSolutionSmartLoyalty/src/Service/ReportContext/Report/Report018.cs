@@ -50,17 +50,17 @@ namespace VallaLio.Solution.SmartLoyalty.Service.ReportContext.Report
                 (from day in join1
                  join c in join3 on day.DateId equals c.DateId into dayAmounts
                  from j1 in dayAmounts.DefaultIfEmpty()
-                 join p in join2 on j1.PromotionId equals p.PromotionId into dayPromotions
+                 let dayPromotions = join2.Where(p => j1 != null && object.Equals(j1.PromotionId, p.PromotionId))
                  from j2 in dayPromotions.DefaultIfEmpty()
-                 join td in join4 on j1.DateId equals td.DateId into dayTotals
+                 join td in join4 on day.DateId equals td.DateId into dayTotals
                  from j3 in dayTotals.DefaultIfEmpty()
                  select new Report018Compose
                  {
-                     PromotionId = j2.PromotionId,
-                     PromotionName = j2.PromotionName,
+                     PromotionId = j2 == null ? default : j2.PromotionId,
+                     PromotionName = j2 == null ? default : j2.PromotionName,
                      PromotionSaleDate = day.SaleDate,
-                     Amount = j1.Amount,
-                     TotalDay = j3.TotalDay
+                     Amount = j1 == null ? default : j1.Amount,
+                     TotalDay = j3 == null ? default : j3.TotalDay
                  }).ToList();
 
         }
