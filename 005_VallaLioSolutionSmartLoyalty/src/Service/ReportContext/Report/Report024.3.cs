@@ -254,8 +254,8 @@ namespace VallaLio.Solution.SmartLoyalty.Service.ReportContext.Report
                                   BranchOfficeId = g.Key,
                                   TotalSalesBranchOffice = g.Sum(s => s.SaleCount)
                               });
-            // g.Count() counts alert rows per branch after Distinct, not distinct customers. One
-            // customer with two alert types adds 2 here.
+            // Counts distinct customers per branch, not alert rows. One customer with two alert
+            // types adds 1 here.
             var nCustomers = from f in max11
                              group f by f.BranchOfficeId into g
                              select new
@@ -263,7 +263,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.ReportContext.Report
                                  // This must be the same key as in totalSales so that both join
                                  // the branch rows below on the same value.
                                  BranchOfficeId = g.Key,
-                                 TotalCustomerBranchOffice = g.Count()
+                                 TotalCustomerBranchOffice = g.Select(c => c.UidCode + c.UidSerie).Distinct().Count()
                              };
             // Counts distinct customers across every branch, so a customer with alerts in two
             // branches is counted once. The key is UidCode followed directly by UidSerie, with no
