@@ -8,7 +8,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.ReportContext.Report
     /// Declares only its dimension, measure and compose types and adds no members, so any composing
     /// comes from the base report.
     /// </summary>
-    class Report024 : Report<Report024Dimension, Report024Measure, Report024Compose>
+    partial class Report024 : Report<Report024Dimension, Report024Measure, Report024Compose>
     {
     }
 }
