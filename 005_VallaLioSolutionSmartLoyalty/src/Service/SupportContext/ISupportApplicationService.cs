@@ -33,10 +33,10 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SupportContext
         ICollection<TelcoDto> QueryTelco();
 
         /// <summary>
-        /// Overloads QueryTelco without a distinct OperationContract Name. WCF rejects two
-        /// operations with the same name, so both cannot be exposed as the contract stands.
+        /// Overloads QueryTelco with a distinct OperationContract Name, since WCF rejects two
+        /// operations with the same name.
         /// </summary>
-        [OperationContract()]
+        [OperationContract(Name = "QueryTelcoByCountry")]
         ICollection<TelcoDto> QueryTelco(int countryId);
 
         [OperationContract()]
