@@ -7,8 +7,8 @@ using VallaLio.Seed.NLayer.ExceptionHandling;
 namespace VallaLio.Solution.SmartLoyalty.Service.TargetContext
 {
     /// <summary>
-    /// QueryTarget is overloaded without distinct OperationContract names, so WCF cannot expose
-    /// both as they stand.
+    /// QueryTarget is overloaded with distinct OperationContract names, so WCF can expose
+    /// both.
     /// </summary>
     [ServiceContract()]
     internal interface ITargetApplicationService
@@ -26,7 +26,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.TargetContext
         /// <summary>
         /// Parameterless overload that returns base DTOs rather than full TargetDto items.
         /// </summary>
-        [OperationContract()]
+        [OperationContract(Name = "QueryTargetBase")]
         ICollection<TargetBaseDto> QueryTarget();
     }
 }
