@@ -4,6 +4,7 @@ using System.Net.Mail;
 using System.Text;
 using System.Text.RegularExpressions;
 using VallaLio.Business.Membership.Service.BaseDto;
+using VallaLio.Seed.Cryptography;
 using VallaLio.Solution.SmartLoyalty.Auth;
 using VallaLio.Solution.SmartLoyalty.Notification;
 using Xunit;
@@ -38,6 +39,16 @@ namespace VallaLio.Solution.SmartLoyalty.Tests
             var token = Regex.Match(mail, "https://club.test/Account/PasswordConfirm\\?t=([\\w-]+)&user=" + user.Id).Groups[1].Value;
             Assert.Contains("Código de seguridad: " + token, mail);
             Assert.True(ValidityToken.ValidateRecoveryToken(user.Id, user.UserName, token, false, 2));
+        }
+
+        [Fact]
+        public void ValidateEmailLinkCarriesAPlusAddressEncoded()
+        {
+            var user = new UserDto { Id = Guid.NewGuid(), UserName = "aperez", FirstName = "Ana", Email = "ana+club@smartloyalty.test" };
+
+            CustomersEmailNotifier.ValidateEmailAddress(user, "https://club.test", Templates, "https://content.test/", "info@smartloyalty.test");
+
+            Assert.Contains("&user=" + user.Id + "&email=ana%2Bclub%40smartloyalty.test'", Decoded(smtp.MessageTo(user.Email)));
         }
 
         [Fact]
@@ -78,6 +89,17 @@ namespace VallaLio.Solution.SmartLoyalty.Tests
             else
                 Assert.Null(error);
             Assert.Null(smtp.MessageTo(recipient));
+        }
+
+        [Theory]
+        [InlineData(0, true)]
+        [InlineData(-1, false)]
+        public void RecoveryTokenHoldsThroughItsDateOnly(int daysFromToday, bool valid)
+        {
+            var user = new UserDto { Id = Guid.NewGuid(), UserName = "aperez" };
+            var token = Crypto.Encode(string.Format("{0}*{1}*{2}", DateTime.Today.AddDays(daysFromToday), user.Id, user.UserName), string.Empty, 0);
+
+            Assert.Equal(valid, ValidityToken.ValidateRecoveryToken(user.Id, user.UserName, token, false, 2));
         }
 
         /// <summary>The message with its quoted-printable parts and headers decoded (UTF-8).</summary>
