@@ -8,7 +8,7 @@ using static VallaLio.Solution.SmartLoyalty.Tests.SaleServiceFixture;
 
 namespace VallaLio.Solution.SmartLoyalty.Tests
 {
-    /// <summary>J13: how a call fails (service down, broken business rule, no proxy).</summary>
+    /// <summary>How a call fails (service down, broken business rule, no proxy).</summary>
     [Collection("SaleService")]
     public class SaleProviderFailureTests
     {

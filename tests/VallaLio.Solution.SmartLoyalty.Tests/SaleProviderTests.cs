@@ -8,7 +8,7 @@ using static VallaLio.Solution.SmartLoyalty.Tests.SaleServiceFixture;
 namespace VallaLio.Solution.SmartLoyalty.Tests
 {
     /// <summary>
-    /// J1-J12 and J14 through SaleFactory against the stand-in (data: stubs/SaleService/SaleServiceData.json).
+    /// The InteropClient jobs through SaleFactory against the stand-in (data: stubs/SaleService/SaleServiceData.json).
     /// The store keeps what the tests change, so each test reads the balances it checks first.
     /// </summary>
     [Collection("SaleService")]
@@ -17,7 +17,7 @@ namespace VallaLio.Solution.SmartLoyalty.Tests
         private const string AnaId = "c1000000-0000-0000-0000-000000000001";
 
         [Fact]
-        public void J1_LooksCustomersUpByCardUidAndSerie()
+        public void LooksCustomersUpByCardUidAndSerie()
         {
             using (var provider = Sale())
             {
@@ -33,7 +33,7 @@ namespace VallaLio.Solution.SmartLoyalty.Tests
         }
 
         [Fact]
-        public void J2_GivesCustomersWithTheirActivePromotionsAndTheScannedOne()
+        public void GivesCustomersWithTheirActivePromotionsAndTheScannedOne()
         {
             using (var provider = Sale())
             {
@@ -52,7 +52,7 @@ namespace VallaLio.Solution.SmartLoyalty.Tests
         }
 
         [Fact]
-        public void J3_GivesCountriesAndUidTypes()
+        public void GivesCountriesAndUidTypes()
         {
             using (var provider = Sale())
             {
@@ -62,7 +62,7 @@ namespace VallaLio.Solution.SmartLoyalty.Tests
         }
 
         [Fact]
-        public void J4_RegistersSalesAndAddsTheirPointsToTheBalance()
+        public void RegistersSalesAndAddsTheirPointsToTheBalance()
         {
             using (var provider = Sale())
             {
@@ -82,7 +82,7 @@ namespace VallaLio.Solution.SmartLoyalty.Tests
         }
 
         [Fact]
-        public void J4_AddSaleV4BringsThePointsLogDetail()
+        public void AddSaleV4BringsThePointsLogDetail()
         {
             using (var provider = Sale())
             {
@@ -99,7 +99,7 @@ namespace VallaLio.Solution.SmartLoyalty.Tests
         }
 
         [Fact]
-        public void J5_RegistersAnExchangeAndTakesItsPoints()
+        public void RegistersAnExchangeAndTakesItsPoints()
         {
             using (var provider = Sale())
             {
@@ -115,7 +115,7 @@ namespace VallaLio.Solution.SmartLoyalty.Tests
         }
 
         [Fact]
-        public void J6_InvalidatesSalesAndExchangesAndReversesTheirPoints()
+        public void InvalidatesSalesAndExchangesAndReversesTheirPoints()
         {
             using (var provider = Sale())
             {
@@ -134,7 +134,7 @@ namespace VallaLio.Solution.SmartLoyalty.Tests
         }
 
         [Fact]
-        public void J7_GivesTheBranchOfficesAndTheCustomersPromotions()
+        public void GivesTheBranchOfficesAndTheCustomersPromotions()
         {
             using (var centro = Sale())
             using (var sur = Sale(Sur))
@@ -150,7 +150,7 @@ namespace VallaLio.Solution.SmartLoyalty.Tests
         }
 
         [Fact]
-        public void J8_GivesTheBranchOfficesArticlesAndExchangeOptions()
+        public void GivesTheBranchOfficesArticlesAndExchangeOptions()
         {
             using (var provider = Sale(Sur))
             {
@@ -162,7 +162,7 @@ namespace VallaLio.Solution.SmartLoyalty.Tests
         }
 
         [Fact]
-        public void J9_SubscribesActivatesAndGivesCardsTokensAndRecoveryCodes()
+        public void SubscribesActivatesAndGivesCardsTokensAndRecoveryCodes()
         {
             using (var provider = Sale())
             {
@@ -185,7 +185,7 @@ namespace VallaLio.Solution.SmartLoyalty.Tests
         }
 
         [Fact]
-        public void J10_MarksNotificationsAndUpdatesCustomerData()
+        public void MarksNotificationsAndUpdatesCustomerData()
         {
             using (var provider = Sale())
             {
@@ -201,7 +201,7 @@ namespace VallaLio.Solution.SmartLoyalty.Tests
         }
 
         [Fact]
-        public void J11_ValidatesTheBranchOfficeAndStoresTheBoxVersions()
+        public void ValidatesTheBranchOfficeAndStoresTheBoxVersions()
         {
             using (var provider = Sale())
             {
@@ -216,7 +216,7 @@ namespace VallaLio.Solution.SmartLoyalty.Tests
         }
 
         [Fact]
-        public void J12_ManagesTheFranchiseGroup()
+        public void ManagesTheFranchiseGroup()
         {
             using (var provider = Management())
             {
@@ -236,7 +236,7 @@ namespace VallaLio.Solution.SmartLoyalty.Tests
         }
 
         [Fact]
-        public void J14_ActivateLogWritesServerAndLocalDateUntilDeactivated()
+        public void ActivateLogWritesServerAndLocalDateUntilDeactivated()
         {
             using (var provider = Sale())
             {
