@@ -8,7 +8,7 @@ using System.Linq;
 
 namespace VallaLio.Solution.SmartLoyalty.Service.ReportContext.Report
 {
-    internal class Report024 : Report<Report024Dimension, Report024Measure, Report024Compose>
+    internal partial class Report024 : Report<Report024Dimension, Report024Measure, Report024Compose>
     {
         /// <summary>
         /// Produces one row per alert for each branch, customer and sale date. Each rule's measure
