@@ -17,7 +17,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
 
             ArticleListResponse response = new ArticleListResponse(
                     null,
-                    ((SaleProviderResponse)result).BusinessRules.Select(r => new Service.Response.ResponseData {
+                    result.BusinessRules.Select(r => new Service.Response.ResponseData {
                         Code = r.Code,
                         Message = r.Message
                     }).ToArray()) {

@@ -18,7 +18,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
 
             ExchangeOptionV2ListResponse response = new ExchangeOptionV2ListResponse(
                     null,
-                    ((SaleProviderResponse)result).BusinessRules.Select(r => new Service.Response.ResponseData {
+                    result.BusinessRules.Select(r => new Service.Response.ResponseData {
                         Code = r.Code,
                         Message = r.Message
                     }).ToArray()) {

@@ -18,7 +18,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
 
             PromotionV2DetailedListResponse response = new PromotionV2DetailedListResponse(
                     null,
-                    ((SaleProviderResponse)result).BusinessRules.Select(r => new Service.Response.ResponseData {
+                    result.BusinessRules.Select(r => new Service.Response.ResponseData {
                         Code = r.Code,
                         Message = r.Message
                     }).ToArray()) {

@@ -19,7 +19,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
 
             VersionBranchOfficeResponse response = new VersionBranchOfficeResponse(
                     null,
-                    ((SaleProviderResponse)result).BusinessRules.Select(r => new Service.Response.ResponseData {
+                    result.BusinessRules.Select(r => new Service.Response.ResponseData {
                         Code = r.Code,
                         Message = r.Message
                     }).ToArray()) {

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using VallaLio.Solution.SmartLoyalty.Service.RunQuery;
 using VallaLio.Solution.SmartLoyalty.Service.Response;
@@ -19,7 +18,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
             // args[0] must already be a SaleProviderExchangeDto. No mapping from a local type
             // happens here.
             SaleProviderExchangeResponse saleExchangeResponse = service.AddExchange((SaleProviderExchangeDto)args[0], (Guid)args[1]);
-            ExchangeResponse response = new ExchangeResponse(null, ((IEnumerable<SaleProviderBusinessRuleDto>)saleExchangeResponse.BusinessRules).Select(delegate (SaleProviderBusinessRuleDto r)
+            ExchangeResponse response = new ExchangeResponse(null, saleExchangeResponse.BusinessRules.Select(delegate (SaleProviderBusinessRuleDto r)
             {
                 ResponseData result = new ResponseData();
                 result.Code = r.Code;

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using VallaLio.Solution.SmartLoyalty.Service.RunQuery;
 using VallaLio.Solution.SmartLoyalty.Service.Response;
@@ -18,7 +17,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
         {
             // args[0] must already be a SaleProviderSaleDto, followed by a boxed Guid.
             SaleProviderSaleResponse saleSaleResponse = service.AddSale((SaleProviderSaleDto)args[0], (Guid)args[1]);
-            SaleResponse response = new SaleResponse(null, ((IEnumerable<SaleProviderBusinessRuleDto>)saleSaleResponse.BusinessRules).Select(delegate (SaleProviderBusinessRuleDto r)
+            SaleResponse response = new SaleResponse(null, saleSaleResponse.BusinessRules.Select(delegate (SaleProviderBusinessRuleDto r)
             {
                 ResponseData result = new ResponseData();
                 result.Code = r.Code;
@@ -34,9 +33,8 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
             // The sale date is converted to local time and loses its offset, the same way as when
             // a sale is invalidated.
             response.SaleDate = saleSaleResponse.SaleDate.ToLocalTime().DateTime;
-            // ComunicationData is read through the SaleProviderResponse base type. Only adding a
-            // sale carries it into the local response.
-            response.ComunicationData = AdaptHelper.ToComunicationData(((SaleProviderResponse)saleSaleResponse).ComunicationData);
+            // Only adding a sale carries ComunicationData into the local response.
+            response.ComunicationData = AdaptHelper.ToComunicationData(saleSaleResponse.ComunicationData);
             return response;
         }
     }

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using VallaLio.Solution.SmartLoyalty.Service.RunQuery;
 using VallaLio.Solution.SmartLoyalty.Service.Response;
@@ -18,7 +17,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
             // Expects args as (int, Guid). The order differs from calls that put the Guid last
             // after strings.
             SaleProviderArticleResponse saleGetArticleResponse = service.GetArticle((int)args[0], (Guid)args[1]);
-            return new ArticleResponse(null, ((IEnumerable<SaleProviderBusinessRuleDto>)saleGetArticleResponse.BusinessRules).Select(delegate (SaleProviderBusinessRuleDto r)
+            return new ArticleResponse(null, saleGetArticleResponse.BusinessRules.Select(delegate (SaleProviderBusinessRuleDto r)
             {
                 ResponseData result = new ResponseData();
                 result.Code = r.Code;

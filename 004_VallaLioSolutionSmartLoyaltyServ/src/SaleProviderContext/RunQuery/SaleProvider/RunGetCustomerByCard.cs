@@ -22,7 +22,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
 
             var response = new CustomerResponse(
                     null,
-                    ((SaleProviderResponse)result).BusinessRules.Select(r => new Service.Response.ResponseData
+                    result.BusinessRules.Select(r => new Service.Response.ResponseData
                     {
                         Code = r.Code,
                         Message = r.Message

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using VallaLio.Solution.SmartLoyalty.Service.RunQuery;
 using VallaLio.Solution.SmartLoyalty.Service.Response;
@@ -19,7 +18,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
             // Expects args as (int, string, string, Guid). The int must be boxed as exactly int,
             // because a boxed long or short fails to unbox.
             SaleProviderInvalidateExchangeResponse saleExchangeResponse = service.InvalidateExchange((int)args[0], (string)args[1], (string)args[2], (Guid)args[3]);
-            InvalidateExchangeResponse response = new InvalidateExchangeResponse(null, ((IEnumerable<SaleProviderBusinessRuleDto>)saleExchangeResponse.BusinessRules).Select(delegate (SaleProviderBusinessRuleDto r)
+            InvalidateExchangeResponse response = new InvalidateExchangeResponse(null, saleExchangeResponse.BusinessRules.Select(delegate (SaleProviderBusinessRuleDto r)
             {
                 ResponseData result = new ResponseData();
                 result.Code = r.Code;
@@ -27,17 +26,16 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
                 return result;
             }).ToArray())
             {
-                // The invalidate response is cast to SaleProviderExchangeResponse to reach fields
-                // inherited from the add-exchange response. This relies on that type relationship.
-                Exchange = AdaptHelper.ToExchange(((SaleProviderExchangeResponse)saleExchangeResponse).Exchange),
-                Points = ((SaleProviderExchangeResponse)saleExchangeResponse).Points,
-                Id = ((SaleProviderExchangeResponse)saleExchangeResponse).Id,
-                CustomerPoints = ((SaleProviderExchangeResponse)saleExchangeResponse).CustomerPoints
+                // Exchange, Points and Id are inherited from the add-exchange response.
+                Exchange = AdaptHelper.ToExchange(saleExchangeResponse.Exchange),
+                Points = saleExchangeResponse.Points,
+                Id = saleExchangeResponse.Id,
+                CustomerPoints = saleExchangeResponse.CustomerPoints
             };
 
             // Server timestamps are converted to the machine's local time before being stored as
             // plain DateTime values. The offset information is lost at this point.
-            response.ExchangeDate = ((SaleProviderExchangeResponse)saleExchangeResponse).ExchangeDate.ToLocalTime().DateTime;
+            response.ExchangeDate = saleExchangeResponse.ExchangeDate.ToLocalTime().DateTime;
             response.InvalidateDate = saleExchangeResponse.InvalidateDate.ToLocalTime().DateTime;
             // A missing customer is passed on as null instead of being sent to the adapter.
             response.Customer = (saleExchangeResponse.Customer == null) ? null : AdaptHelper.ToCustomer(saleExchangeResponse.Customer);

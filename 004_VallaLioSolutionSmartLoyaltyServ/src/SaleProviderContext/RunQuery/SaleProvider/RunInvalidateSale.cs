@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using VallaLio.Solution.SmartLoyalty.Service.RunQuery;
 using VallaLio.Solution.SmartLoyalty.Service.Response;
@@ -19,7 +18,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
             // Expects args as (int, string, string, Guid). The int must be boxed as exactly int
             // for the unbox to succeed.
             SaleProviderInvalidateSaleResponse saleExchangeResponse = service.InvalidateSale((int)args[0], (string)args[1], (string)args[2], (Guid)args[3]);
-            InvalidateSaleResponse response = new InvalidateSaleResponse(null, ((IEnumerable<SaleProviderBusinessRuleDto>)saleExchangeResponse.BusinessRules).Select(delegate (SaleProviderBusinessRuleDto r)
+            InvalidateSaleResponse response = new InvalidateSaleResponse(null, saleExchangeResponse.BusinessRules.Select(delegate (SaleProviderBusinessRuleDto r)
             {
                 ResponseData result = new ResponseData();
                 result.Code = r.Code;
@@ -27,17 +26,16 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
                 return result;
             }).ToArray())
             {
-                // The cast to SaleProviderSaleResponse exposes Sale, Points, Id and
-                // CustomerPoints, which the invalidate response inherits.
-                Sale = AdaptHelper.ToSale(((SaleProviderSaleResponse)saleExchangeResponse).Sale),
-                Points = ((SaleProviderSaleResponse)saleExchangeResponse).Points,
-                Id = ((SaleProviderSaleResponse)saleExchangeResponse).Id,
-                CustomerPoints = ((SaleProviderSaleResponse)saleExchangeResponse).CustomerPoints
+                // Sale, Points, Id and CustomerPoints are inherited from the add-sale response.
+                Sale = AdaptHelper.ToSale(saleExchangeResponse.Sale),
+                Points = saleExchangeResponse.Points,
+                Id = saleExchangeResponse.Id,
+                CustomerPoints = saleExchangeResponse.CustomerPoints
             };
 
             // Both dates are shifted to local time and lose their offset. Callers comparing them
             // with server times must allow for this.
-            response.SaleDate = ((SaleProviderSaleResponse)saleExchangeResponse).SaleDate.ToLocalTime().DateTime;
+            response.SaleDate = saleExchangeResponse.SaleDate.ToLocalTime().DateTime;
             response.InvalidateDate = saleExchangeResponse.InvalidateDate.ToLocalTime().DateTime;
             // A null customer stays null instead of being adapted.
             response.Customer = (saleExchangeResponse.Customer == null) ? null : AdaptHelper.ToCustomer(saleExchangeResponse.Customer);

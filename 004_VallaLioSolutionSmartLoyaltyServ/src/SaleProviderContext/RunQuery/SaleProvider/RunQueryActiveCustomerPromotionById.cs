@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using VallaLio.Solution.SmartLoyalty.Service.RunQuery;
 using VallaLio.Solution.SmartLoyalty.Service.Response;
@@ -22,7 +21,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
             Guid.TryParse((string)args[0], out corpId);
             // args[1] is a string and args[2] a boxed Guid.
             SaleProviderPromotionListResponse salePromotionListResponse = service.QueryActiveCustomerPromotion(corpId, (string)args[1], (Guid)args[2]);
-            return new PromotionListResponse(null, ((IEnumerable<SaleProviderBusinessRuleDto>)salePromotionListResponse.BusinessRules).Select(delegate (SaleProviderBusinessRuleDto r)
+            return new PromotionListResponse(null, salePromotionListResponse.BusinessRules.Select(delegate (SaleProviderBusinessRuleDto r)
             {
                 ResponseData result = new ResponseData();
                 result.Code = r.Code;

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using VallaLio.Solution.SmartLoyalty.Service.RunQuery;
 using VallaLio.Solution.SmartLoyalty.Service.Response;
@@ -18,7 +17,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
         {
             // Expects only (string, Guid) and has no third string argument.
             SaleProviderPromotionListResponse salePromotionListResponse = service.QueryActivePromotionAddType((string)args[0], (Guid)args[1]);
-            return new PromotionListResponse(null, ((IEnumerable<SaleProviderBusinessRuleDto>)salePromotionListResponse.BusinessRules).Select(delegate (SaleProviderBusinessRuleDto r)
+            return new PromotionListResponse(null, salePromotionListResponse.BusinessRules.Select(delegate (SaleProviderBusinessRuleDto r)
             {
                 ResponseData result = new ResponseData();
                 result.Code = r.Code;

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using VallaLio.Solution.SmartLoyalty.Service.RunQuery;
 using VallaLio.Solution.SmartLoyalty.Service.Response;
@@ -17,7 +16,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
         {
             // The only argument must be a boxed Guid.
             SaleProviderArticleListResponse saleQueryAvailableArticleResponse = service.QueryAvailableArticle((Guid)args[0]);
-            return new ArticleListResponse(null, ((IEnumerable<SaleProviderBusinessRuleDto>)saleQueryAvailableArticleResponse.BusinessRules).Select(delegate (SaleProviderBusinessRuleDto r)
+            return new ArticleListResponse(null, saleQueryAvailableArticleResponse.BusinessRules.Select(delegate (SaleProviderBusinessRuleDto r)
             {
                 ResponseData result = new ResponseData();
                 result.Code = r.Code;

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using VallaLio.Solution.SmartLoyalty.Service.RunQuery;
 using VallaLio.Solution.SmartLoyalty.Service.Response;
@@ -17,7 +16,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
         {
             // Expects args as (string, Guid).
             SaleProviderExchangeOptionListResponse saleExchangeOptionListResponse = service.QueryAvailableExchangeOption((string)args[0], (Guid)args[1]);
-            return new ExchangeOptionListResponse(null, ((IEnumerable<SaleProviderBusinessRuleDto>)saleExchangeOptionListResponse.BusinessRules).Select(delegate (SaleProviderBusinessRuleDto r)
+            return new ExchangeOptionListResponse(null, saleExchangeOptionListResponse.BusinessRules.Select(delegate (SaleProviderBusinessRuleDto r)
             {
                 ResponseData result = new ResponseData();
                 result.Code = r.Code;

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using VallaLio.Solution.SmartLoyalty.Service.RunQuery;
 using VallaLio.Solution.SmartLoyalty.Service.Response;
@@ -17,7 +16,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
         {
             // Expects args as (string, Guid).
             SaleProviderPromotionDetailedListResponse salePromotionDetailedListResponse = service.QueryAvailablePromotion((string)args[0], (Guid)args[1]);
-            return new PromotionDetailedListResponse(null, ((IEnumerable<SaleProviderBusinessRuleDto>)salePromotionDetailedListResponse.BusinessRules).Select(delegate (SaleProviderBusinessRuleDto r)
+            return new PromotionDetailedListResponse(null, salePromotionDetailedListResponse.BusinessRules.Select(delegate (SaleProviderBusinessRuleDto r)
             {
                 ResponseData result = new ResponseData();
                 result.Code = r.Code;

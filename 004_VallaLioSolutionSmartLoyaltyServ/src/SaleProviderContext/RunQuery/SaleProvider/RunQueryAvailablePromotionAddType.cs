@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using VallaLio.Solution.SmartLoyalty.Service.RunQuery;
 using VallaLio.Solution.SmartLoyalty.Service.Response;
@@ -18,7 +17,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
             // Expects args as (string, Guid), the same shape as the plain available-promotion
             // query.
             SaleProviderPromotionAddTypeDetailedListResponse salePromotionDetailedListResponse = service.QueryAvailablePromotionAddType((string)args[0], (Guid)args[1]);
-            return new PromotionAddTypeDetailedListResponse(null, ((IEnumerable<SaleProviderBusinessRuleDto>)salePromotionDetailedListResponse.BusinessRules).Select(delegate (SaleProviderBusinessRuleDto r)
+            return new PromotionAddTypeDetailedListResponse(null, salePromotionDetailedListResponse.BusinessRules.Select(delegate (SaleProviderBusinessRuleDto r)
             {
                 ResponseData result = new ResponseData();
                 result.Code = r.Code;

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using VallaLio.Solution.SmartLoyalty.Service.RunQuery;
 using VallaLio.Solution.SmartLoyalty.Service.Response;
@@ -18,7 +17,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
             // Expects args as (string, Guid), the same shape as the other available-promotion
             // queries.
             SaleProviderPromotionV2DetailedListResponse salePromotionDetailedListResponse = service.QueryAvailablePromotionV2((string)args[0], (Guid)args[1]);
-            return new PromotionV2DetailedListResponse(null, ((IEnumerable<SaleProviderBusinessRuleDto>)salePromotionDetailedListResponse.BusinessRules).Select(delegate (SaleProviderBusinessRuleDto r)
+            return new PromotionV2DetailedListResponse(null, salePromotionDetailedListResponse.BusinessRules.Select(delegate (SaleProviderBusinessRuleDto r)
             {
                 ResponseData result = new ResponseData();
                 result.Code = r.Code;

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using VallaLio.Solution.SmartLoyalty.Service.RunQuery;
 using VallaLio.Solution.SmartLoyalty.Service.Response;
@@ -23,7 +22,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
             SaleProviderBranchOfficeResponse saleBranchOfficeResponse = service.UpdateVersionBranchOffice((Guid)args[0], (string)args[1], (string)args[2], (string)args[3]);
             // Each business rule becomes a ResponseData carrying only Code and Message. If
             // BusinessRules is null, Select throws an ArgumentNullException.
-            return new VersionBranchOfficeResponse(null, ((IEnumerable<SaleProviderBusinessRuleDto>)saleBranchOfficeResponse.BusinessRules).Select(delegate (SaleProviderBusinessRuleDto r)
+            return new VersionBranchOfficeResponse(null, saleBranchOfficeResponse.BusinessRules.Select(delegate (SaleProviderBusinessRuleDto r)
             {
                 ResponseData result = new ResponseData();
                 result.Code = r.Code;

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using VallaLio.Solution.SmartLoyalty.Service.RunQuery;
 using VallaLio.Solution.SmartLoyalty.Service.Response;
@@ -18,7 +17,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
             // The third argument must be a boxed Guid and not a string, unlike the other three
             // parameters. Passing the wrong type throws an InvalidCastException.
             SaleProviderBranchOfficeResponse saleBranchOfficeResponse = service.ValidateBranchOffice((Guid)args[0], (string)args[1],(Guid)args[2], (string)args[3]);
-            return new ValidateBranchOfficeResponse(null, ((IEnumerable<SaleProviderBusinessRuleDto>)saleBranchOfficeResponse.BusinessRules).Select(delegate (SaleProviderBusinessRuleDto r)
+            return new ValidateBranchOfficeResponse(null, saleBranchOfficeResponse.BusinessRules.Select(delegate (SaleProviderBusinessRuleDto r)
             {
                 ResponseData result = new ResponseData();
                 result.Code = r.Code;
