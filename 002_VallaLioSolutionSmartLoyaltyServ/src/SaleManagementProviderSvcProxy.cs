@@ -173,10 +173,9 @@ namespace VallaLio.Solution.SmartLoyalty.Service
             }
             catch (System.ServiceModel.FaultException<BusinessRulesFaultDetail> eBusiness)
             {
-                // The detail is cast to the base fault type to build the local exception; the same
-                // conversion is repeated in every operation below, so a new operation added to the
-                // contract should follow this pattern.
-                throw ((DistributedServiceFaultDetail)eBusiness.Detail).CreateException<BusinessRulesException>();
+                // The detail builds the local exception; the same conversion is repeated in every
+                // operation below, so a new operation added to the contract should follow this pattern.
+                throw eBusiness.Detail.CreateException<BusinessRulesException>();
             }
         }
 
@@ -188,7 +187,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service
             }
             catch (System.ServiceModel.FaultException<BusinessRulesFaultDetail> eBusiness)
             {
-                throw ((DistributedServiceFaultDetail)eBusiness.Detail).CreateException<BusinessRulesException>();
+                throw eBusiness.Detail.CreateException<BusinessRulesException>();
             }
         }
         public SaleProviderContext.SaleProviderExchangeOptionV2ListResponse QueryAvailableExchangeOptionV2(string timeZone, Guid franchiseGroupId)
@@ -199,7 +198,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service
             }
             catch (System.ServiceModel.FaultException<BusinessRulesFaultDetail> eBusiness)
             {
-                throw ((DistributedServiceFaultDetail)eBusiness.Detail).CreateException<BusinessRulesException>();
+                throw eBusiness.Detail.CreateException<BusinessRulesException>();
             }
         }
 
@@ -211,7 +210,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service
             }
             catch (System.ServiceModel.FaultException<BusinessRulesFaultDetail> eBusiness)
             {
-                throw ((DistributedServiceFaultDetail)eBusiness.Detail).CreateException<BusinessRulesException>();
+                throw eBusiness.Detail.CreateException<BusinessRulesException>();
             }
         }
 
@@ -223,7 +222,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service
             }
             catch (System.ServiceModel.FaultException<BusinessRulesFaultDetail> eBusiness)
             {
-                throw ((DistributedServiceFaultDetail)eBusiness.Detail).CreateException<BusinessRulesException>();
+                throw eBusiness.Detail.CreateException<BusinessRulesException>();
             }
         }
 
@@ -235,7 +234,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service
             }
             catch (System.ServiceModel.FaultException<BusinessRulesFaultDetail> eBusiness)
             {
-                throw ((DistributedServiceFaultDetail)eBusiness.Detail).CreateException<BusinessRulesException>();
+                throw eBusiness.Detail.CreateException<BusinessRulesException>();
             }
         }
 
@@ -247,7 +246,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service
             }
             catch (System.ServiceModel.FaultException<BusinessRulesFaultDetail> eBusiness)
             {
-                throw ((DistributedServiceFaultDetail)eBusiness.Detail).CreateException<BusinessRulesException>();
+                throw eBusiness.Detail.CreateException<BusinessRulesException>();
             }
         }
 
@@ -259,7 +258,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service
             }
             catch (System.ServiceModel.FaultException<BusinessRulesFaultDetail> eBusiness)
             {
-                throw ((DistributedServiceFaultDetail)eBusiness.Detail).CreateException<BusinessRulesException>();
+                throw eBusiness.Detail.CreateException<BusinessRulesException>();
             }
         }
 
@@ -271,7 +270,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service
             }
             catch (System.ServiceModel.FaultException<BusinessRulesFaultDetail> eBusiness)
             {
-                throw ((DistributedServiceFaultDetail)eBusiness.Detail).CreateException<BusinessRulesException>();
+                throw eBusiness.Detail.CreateException<BusinessRulesException>();
             }
         }
 
@@ -283,7 +282,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service
             }
             catch (System.ServiceModel.FaultException<BusinessRulesFaultDetail> eBusiness)
             {
-                throw ((DistributedServiceFaultDetail)eBusiness.Detail).CreateException<BusinessRulesException>();
+                throw eBusiness.Detail.CreateException<BusinessRulesException>();
             }
         }
 
@@ -299,7 +298,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service
             }
             catch (System.ServiceModel.FaultException<BusinessRulesFaultDetail> eBusiness)
             {
-                throw ((DistributedServiceFaultDetail)eBusiness.Detail).CreateException<BusinessRulesException>();
+                throw eBusiness.Detail.CreateException<BusinessRulesException>();
             }
         }
 
@@ -311,7 +310,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service
             }
             catch (System.ServiceModel.FaultException<BusinessRulesFaultDetail> eBusiness)
             {
-                throw ((DistributedServiceFaultDetail)eBusiness.Detail).CreateException<BusinessRulesException>();
+                throw eBusiness.Detail.CreateException<BusinessRulesException>();
             }
         }
 
