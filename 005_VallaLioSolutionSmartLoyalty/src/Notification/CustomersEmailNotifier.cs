@@ -80,19 +80,15 @@ namespace VallaLio.Solution.SmartLoyalty.Notification
             mailBody.Replace("User.Token", recoveryToken);
             mailBody.Replace("img src='", "img src='" + contentHttpPath);
 
-            var tmpBody = mailBody.ToString();
-
-            // HTML-capable clients show Body. This text is only what clients without HTML support
+            // HTML-capable clients show Body; PlainBody is only what clients without HTML support
             // display.
-            string campaignMailBodyPlainText = "El correo no se visualiza correctamente porque su visualizador no soporta mensajes en formato HTML.\n";
-
             MessageDto email = new MessageDto()
             {
                 Subject = "Puntos Aurora: Cambio de contraseña",
-                Body = tmpBody,
+                Body = mailBody.ToString(),
                 To = new string[] { user.Email },
                 From = infoEmailFrom,
-                PlainBody = campaignMailBodyPlainText
+                PlainBody = visualizationErrorMessage
             };
             SendEmailHtml(email);
         }
@@ -121,11 +117,10 @@ namespace VallaLio.Solution.SmartLoyalty.Notification
             mailBody.Replace("img src='", "img src='" + contentHttpPath);
             mailBody.Replace("SiteUrl", url);
 
-            var tmpBody = mailBody.ToString();
             MessageDto email = new MessageDto()
             {
                 Subject = "Puntos Aurora: Cambio de contraseña exitoso",
-                Body = tmpBody,
+                Body = mailBody.ToString(),
                 To = new string[] { user.Email },
                 From = infoEmailFrom,
                 PlainBody = visualizationErrorMessage
@@ -157,11 +152,10 @@ namespace VallaLio.Solution.SmartLoyalty.Notification
             mailBody.Replace("User.RecoveryCode", recoveryCode);
             mailBody.Replace("img src='", "img src='" + contentHttpPath);
 
-            var tmpBody = mailBody.ToString();
             MessageDto message = new MessageDto()
             {
                 Subject = "Puntos Aurora: Solicitud de cambio de correo",
-                Body = tmpBody,
+                Body = mailBody.ToString(),
                 To = new string[] { email },
                 From = infoEmailFrom,
                 PlainBody = visualizationErrorMessage
@@ -199,12 +193,11 @@ namespace VallaLio.Solution.SmartLoyalty.Notification
             // a parameter.
             mailBody.Replace("img src='", "img src='" + customerInfo["contentHttpPath"]);
 
-            var tmpBody = mailBody.ToString();
             // A null application gives an empty subject rather than a null one.
             MessageDto message = new MessageDto()
             {
                 Subject = application != null ? application : "",
-                Body = tmpBody,
+                Body = mailBody.ToString(),
                 To = new string[] { to },
                 From = Settings.InfoEmailFrom,
                 PlainBody = visualizationErrorMessage
@@ -242,11 +235,10 @@ namespace VallaLio.Solution.SmartLoyalty.Notification
             mailBody.Replace("Customer.Token", validityToken);
             mailBody.Replace("img src='", "img src='" + contentHttpPath);
 
-            var tmpBody = mailBody.ToString();
             MessageDto message = new MessageDto()
             {
                 Subject = "Puntos Aurora: Validá tu Casilla de Email",
-                Body = tmpBody,
+                Body = mailBody.ToString(),
                 To = new string[] { user.Email },
                 From = infoEmailFrom,
                 PlainBody = visualizationErrorMessage
@@ -276,11 +268,10 @@ namespace VallaLio.Solution.SmartLoyalty.Notification
             mailBody.Replace("Customer.CancelUnsubscriptionPath", url);
             mailBody.Replace("img src='", "img src='" + contentHttpPath);
 
-            var tmpBody = mailBody.ToString();
             MessageDto message = new MessageDto()
             {
                 Subject = "Puntos Aurora: Solicitud de baja confirmada",
-                Body = tmpBody,
+                Body = mailBody.ToString(),
                 To = new string[] { user.Email },
                 From = infoEmailFrom,
                 PlainBody = visualizationErrorMessage
@@ -310,11 +301,10 @@ namespace VallaLio.Solution.SmartLoyalty.Notification
             mailBody.Replace("{Footer}", footer.ToString());
             mailBody.Replace("img src='", "img src='" + contentHttpPath);
 
-            var tmpBody = mailBody.ToString();
             MessageDto message = new MessageDto()
             {
                 Subject = "Puntos Aurora: Buscá tu tarjeta",
-                Body = tmpBody,
+                Body = mailBody.ToString(),
                 To = new string[] { email },
                 From = Settings.InfoEmailFrom,
                 PlainBody = visualizationErrorMessage
@@ -348,11 +338,10 @@ namespace VallaLio.Solution.SmartLoyalty.Notification
             mailBody.Replace("{UrlOfClub}", urlOfClub);
             mailBody.Replace("{UrlOfClubWithoutProtocol}", urlOfClub.Replace("https://", string.Empty));
 
-            var tmpBody = mailBody.ToString();
             MessageDto message = new MessageDto()
             {
                 Subject = "Bienvenido a Puntos Aurora!",
-                Body = tmpBody,
+                Body = mailBody.ToString(),
                 To = new string[] { customerEmail },
                 From = infoEmailFrom,
                 PlainBody = visualizationErrorMessage
@@ -384,11 +373,10 @@ namespace VallaLio.Solution.SmartLoyalty.Notification
             mailBody.Replace("Customer.FirstName"   , WebUtility.HtmlEncode(customerFirstName));
             mailBody.Replace("img src='"        , "img src='" + contentHttpPath);
 
-            var tmpBody = mailBody.ToString();
             MessageDto message = new MessageDto()
             {
                 Subject = "Bienvenido a Puntos Aurora!",
-                Body = tmpBody,
+                Body = mailBody.ToString(),
                 To = new string[] { customerEmail },
                 From = Settings.InfoEmailFrom,
                 PlainBody = visualizationErrorMessage
@@ -403,11 +391,11 @@ namespace VallaLio.Solution.SmartLoyalty.Notification
         /// </summary>
         public static void AccountConfirmed(UserDto user, string url, string infoEmailFrom)
         {
-            string campaignMailBody = string.Format("Estimado/a \n{0} \n\nSe han confirmado los datos de su cuenta: \n   * User name: {1} \n\nPara ingresar al sistema acceda a: {2} \n\n\nAtentamente, \nSmartLoyalty \n", user.GetFullName(), user.UserName, url);
+            string body = string.Format(Settings.SuccessRequireAccountConfirm, user.GetFullName(), user.UserName, url);
             MessageDto email = new MessageDto()
             {
                 Subject     = "SmartLoyalty: Confirmación de datos",
-                Body        = campaignMailBody,
+                Body        = body,
                 From        = infoEmailFrom,
                 To          = new string[] { user.Email}
             };
@@ -463,17 +451,13 @@ namespace VallaLio.Solution.SmartLoyalty.Notification
             mailBody.Replace("{SinceHour}", validSpanFrom);
             mailBody.Replace("{ToHour}", validSpanTo);
 
-            string campaignMailBody = mailBody.ToString();
-
-            string campaignMailBodyPlainText = "El correo no se visualiza correctamente porque su visualizador no soporta mensajes en formato HTML.\n";
-
             MessageDto email = new MessageDto()
             {
                 Subject = subject,
-                Body = campaignMailBody,
+                Body = mailBody.ToString(),
                 To = new string[] { customerEmail },
                 From = Settings.BeneficiosEmailFrom,
-                PlainBody = campaignMailBodyPlainText
+                PlainBody = visualizationErrorMessage
             };
 
             SendEmailHtml(email);
@@ -539,17 +523,13 @@ namespace VallaLio.Solution.SmartLoyalty.Notification
             subject = subject.Replace("{SinceHour}", validSpanFrom);
             subject = subject.Replace("{ToHour}", validSpanTo);
 
-            string campaignMailBody = mailBody.ToString();
-
-            string campaignMailBodyPlainText = "El correo no se visualiza correctamente porque su visualizador no soporta mensajes en formato HTML.\n";
-
             MessageDto email = new MessageDto()
             {
                 Subject = subject,
-                Body = campaignMailBody,
+                Body = mailBody.ToString(),
                 To = new string[] { customerEmail },
                 From = Settings.BeneficiosEmailFrom,
-                PlainBody = campaignMailBodyPlainText
+                PlainBody = visualizationErrorMessage
             };
 
             SendEmailHtml(email);
@@ -589,17 +569,13 @@ namespace VallaLio.Solution.SmartLoyalty.Notification
 
             mailBody.Replace("img src='", "img src='" + contentHttpPath);
 
-            string campaignMailBody = mailBody.ToString();
-
-            string campaignMailBodyPlainText = "El correo no se visualiza correctamente porque su visualizador no soporta mensajes en formato HTML.\n";
-
             MessageDto email = new MessageDto()
             {
                 Subject = "Resumen de Cuenta Puntos Aurora - Período: " + customerPeriod,
-                Body = campaignMailBody,
+                Body = mailBody.ToString(),
                 To = new string[] { customerEmail },
                 From = Settings.InfoEmailFrom,
-                PlainBody = campaignMailBodyPlainText
+                PlainBody = visualizationErrorMessage
             };
 
             SendEmailHtml(email);
@@ -624,11 +600,10 @@ namespace VallaLio.Solution.SmartLoyalty.Notification
             mailBody.Replace("Customer.FirstName", WebUtility.HtmlEncode(user.FirstName));
             mailBody.Replace("img src='", "img src='" + contentHttpPath);
 
-            var tmpBody = mailBody.ToString();
             MessageDto email = new MessageDto()
             {
                 Subject = "Puntos Aurora: Suscripción a promociones",
-                Body = tmpBody,
+                Body = mailBody.ToString(),
                 To = new string[] { user.Email },
                 From = Settings.BeneficiosEmailFrom,
                 PlainBody = visualizationErrorMessage
@@ -643,11 +618,11 @@ namespace VallaLio.Solution.SmartLoyalty.Notification
         /// </summary>
         public static void PromotionEmailNotification(string promotionId, string promotionTitle, string promotionDetail, string promotionCombos, string customText, string userLastName, string userFirstName, string userEmail, string[] emails)
         {
-            string campaignMailBody = string.Format("Estimado/a franquiciado/a: \nTenemos nueva información que queremos compartir con ud.: \n\nPromoción: {0} \n\n {1} \n\n {2} \n\n {3} \n-------------------------------------------------------------------------------------------\nSi se presenta algún inconveniente, podrá contactarse con: \n{4} \nEmail: {5} \n\n\nAtentamente, \nSmartLoyalty \n", promotionId, promotionTitle, promotionDetail + promotionCombos, customText, userLastName + " " + userFirstName, userEmail);
+            string body = string.Format(Settings.PromotionMessage, promotionId, promotionTitle, promotionDetail + promotionCombos, customText, userLastName + " " + userFirstName, userEmail);
             MessageDto email = new MessageDto()
             {
                 Subject = "Contenidos exclusivos de Puntos Aurora.",
-                Body = campaignMailBody,
+                Body = body,
                 To = emails,
                 From = Settings.BeneficiosEmailFrom,
                 PlainBody = visualizationErrorMessage
@@ -679,11 +654,10 @@ namespace VallaLio.Solution.SmartLoyalty.Notification
             mailBody.Replace("Customer.Subscription", urlForSubscription);
             mailBody.Replace("img src='", "img src='" + contentHttpPath);
 
-            var tmpBody = mailBody.ToString();
             MessageDto message = new MessageDto()
             {
                 Subject = "Puntos Aurora: Desuscripción a promociones",
-                Body = tmpBody,
+                Body = mailBody.ToString(),
                 To = new string[] { user.Email },
                 From = Settings.BeneficiosEmailFrom,
                 PlainBody = visualizationErrorMessage
@@ -706,17 +680,13 @@ namespace VallaLio.Solution.SmartLoyalty.Notification
             mailBody.Replace("Customer.FirstName", WebUtility.HtmlEncode(customerFirstName));
             mailBody.Replace("img src='", "img src='" + contentHttpPath);
 
-            string campaignMailBody = mailBody.ToString();
-
-            string campaignMailBodyPlainText = "El correo no se visualiza correctamente porque su visualizador no soporta mensajes en formato HTML.\n";
-
             MessageDto email = new MessageDto()
             {
                 Subject = "Puntos Aurora - Preguntas Frecuentas",
-                Body = campaignMailBody,
+                Body = mailBody.ToString(),
                 To = new string[] { customerEmail },
                 From = Settings.InfoEmailFrom,
-                PlainBody = campaignMailBodyPlainText
+                PlainBody = visualizationErrorMessage
             };
 
             SendEmailHtml(email);
@@ -732,17 +702,13 @@ namespace VallaLio.Solution.SmartLoyalty.Notification
             mailBody.Replace("Customer.FirstName", WebUtility.HtmlEncode(customerFirstName));
             mailBody.Replace("img src='", "img src='" + contentHttpPath);
 
-            string campaignMailBody = mailBody.ToString();
-
-            string campaignMailBodyPlainText = "El correo no se visualiza correctamente porque su visualizador no soporta mensajes en formato HTML.\n";
-
             MessageDto email = new MessageDto()
             {
                 Subject = "Puntos Aurora - Reglamento",
-                Body = campaignMailBody,
+                Body = mailBody.ToString(),
                 To = new string[] { customerEmail },
                 From = Settings.InfoEmailFrom,
-                PlainBody = campaignMailBodyPlainText
+                PlainBody = visualizationErrorMessage
             };
 
             SendEmailHtml(email);
@@ -767,11 +733,10 @@ namespace VallaLio.Solution.SmartLoyalty.Notification
             mailBody.Replace("Customer.FirstName", WebUtility.HtmlEncode(customerFirstName));
             mailBody.Replace("img src='", "img src='" + contentHttpPath);
 
-            var tmpBody = mailBody.ToString();
             MessageDto message = new MessageDto()
             {
                 Subject = "Bienvenido a Puntos Aurora!",
-                Body = tmpBody,
+                Body = mailBody.ToString(),
                 To = new string[] { customerEmail },
                 From = Settings.InfoEmailFrom,
                 PlainBody = visualizationErrorMessage
@@ -794,16 +759,13 @@ namespace VallaLio.Solution.SmartLoyalty.Notification
             // there are and whatever quote style they use.
             mailBody.Replace("img src=", "img src='" + mailingImageFileName + "'");
 
-            string campaignMailBody = mailBody.ToString();
-
-            string campaignMailBodyPlainText = "El correo no se visualiza correctamente porque su visualizador no soporta mensajes en formato HTML.\n";
             MessageDto message = new MessageDto()
             {
                 Subject = mailingSubject,
-                Body = campaignMailBody,
+                Body = mailBody.ToString(),
                 To = new string[] { customerEmail },
                 From = Settings.InfoEmailFrom,
-                PlainBody = campaignMailBodyPlainText
+                PlainBody = visualizationErrorMessage
             };
 
             SendEmailHtml(message);
@@ -821,15 +783,12 @@ namespace VallaLio.Solution.SmartLoyalty.Notification
             mailBody.Replace("[[Customer.UrlUnsubscription]]", testingUrlUnsusbcription);
             mailBody.Replace("img src=", "img src='" + testingImageFileName + "'");
 
-            string campaignMailBody = mailBody.ToString();
-
-            string campaignMailBodyPlainText = "El correo no se visualiza correctamente porque su visualizador no soporta mensajes en formato HTML.\n";
             MessageDto message = new MessageDto()
             {
                 Subject = testingSubject,
-                Body = campaignMailBody,
+                Body = mailBody.ToString(),
                 To = new string[] { testingEmail },
-                PlainBody = campaignMailBodyPlainText
+                PlainBody = visualizationErrorMessage
             };
 
             SendEmailHtml(message);
@@ -846,17 +805,13 @@ namespace VallaLio.Solution.SmartLoyalty.Notification
 
             sr.Close();
 
-            string campaignMailBody = mailBody.ToString();
-
-            string campaignMailBodyPlainText = "El correo no se visualiza correctamente porque su visualizador no soporta mensajes en formato HTML.\n";
-
             MessageDto email = new MessageDto()
             {
                 Subject = subject,
-                Body = campaignMailBody,
+                Body = mailBody.ToString(),
                 To = new string[] { customerEmail },
                 From = Settings.InfoEmailFrom,
-                PlainBody = campaignMailBodyPlainText
+                PlainBody = visualizationErrorMessage
             };
 
             SendEmailHtml(email);

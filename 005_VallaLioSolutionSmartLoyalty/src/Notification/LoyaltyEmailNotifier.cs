@@ -464,13 +464,13 @@ namespace VallaLio.Solution.SmartLoyalty.Notification
                        " -Cod." + IdCatalog + ". <br/> Recuerde que solo los que figuran como Aptos" +
                        " ya puede asignarle puntos Club Briredex. <br/> Revise los que se procesaron con error.";
 
-            var message2 = new MessageDto();
-            message2.Subject = subject;
-            message2.Body = body;
-            message2.To = new string[] { customerEmail };
-            message2.PlainBody = visualizationErrorMessage;
-            message2.Attachment = pathAttachment;
-            SendEmailHtml(message2);
+            var message = new MessageDto();
+            message.Subject = subject;
+            message.Body = body;
+            message.To = new string[] { customerEmail };
+            message.PlainBody = visualizationErrorMessage;
+            message.Attachment = pathAttachment;
+            SendEmailHtml(message);
         }
 
         public static void BranchOfficeManualExchangeActivated(UserDto user, string branchOfficeCode, string branchOfficeName, string sinceDate, string toDate, UserDto userCreatedBy)

@@ -299,7 +299,7 @@ namespace VallaLio.Solution.SmartLoyalty.Infrastructure.Notification
 
             // Sent as plain text, so the body uses \n line breaks and raw values with no HTML
             // encoding.
-            string body = String.Format("Estimado/a \n{0} \n\nSe han confirmado los datos de su cuenta: \n   * User name: {1} \n\nPara ingresar al sistema acceda a: {2} \n\n\nAtentamente, \nSmartLoyalty \n", user.GetFullName(), user.UserName, url);
+            string body = String.Format(Settings.SuccessRequireAccountConfirm, user.GetFullName(), user.UserName, url);
 
             MessageDto messageDto = new MessageDto();
             messageDto.Subject = "SmartLoyalty: Confirmación de datos";
@@ -539,7 +539,7 @@ namespace VallaLio.Solution.SmartLoyalty.Infrastructure.Notification
 
             // Plain-text notice sent to franchisees. The detail and combos are concatenated with
             // no separator, and the contact name is given as last name first.
-            string body = String.Format("Estimado/a franquiciado/a: \nTenemos nueva información que queremos compartir con ud.: \n\nPromoción: {0} \n\n {1} \n\n {2} \n\n {3} \n-------------------------------------------------------------------------------------------\nSi se presenta algún inconveniente, podrá contactarse con: \n{4} \nEmail: {5} \n\n\nAtentamente, \nSmartLoyalty \n", promotionId, promotionTitle, promotionDetail + promotionCombos, customText, userLastName + " " + userFirstName, userEmail);
+            string body = String.Format(Settings.PromotionMessage, promotionId, promotionTitle, promotionDetail + promotionCombos, customText, userLastName + " " + userFirstName, userEmail);
 
             MessageDto messageDto = new MessageDto();
             messageDto.Subject = "Contenidos exclusivos de Club Briredex.";

@@ -185,13 +185,13 @@ namespace VallaLio.Solution.SmartLoyalty.Infrastructure.Notification
 
             // Throws ArgumentOutOfRangeException if UserName has fewer than 2 characters, and
             // NullReferenceException if it is null.
-            string uid2 = user.UserName.Substring(0, 2); // Imprime las dos primeras letras del codigo del usuario registrado.
+            string prefix = user.UserName.Substring(0, 2); // Imprime las dos primeras letras del codigo del usuario registrado.
             // The prefix test ignores case: "gs" and "GS" both match. Any other prefix leaves the
             // sentence ending in "perteneciente ." with no group.
-            string ustxt = (uid2.ToUpper() == "GS") ? "al grupo Briredex" : ((uid2.ToUpper() == "FS") ? "a una franquicia" : String.Empty); //Imprime el texto "al grupo Briredex / a una franquicia / vacío".
+            string suffix = (prefix.ToUpper() == "GS") ? "al grupo Briredex" : ((prefix.ToUpper() == "FS") ? "a una franquicia" : String.Empty); //Imprime el texto "al grupo Briredex / a una franquicia / vacío".
 
             // {1} appears twice, once as the link and once as the copy-paste address. {3} prints
-            // uid2 with its original casing.
+            // prefix with its original casing.
             string messageText = string.Format(
                 "Estimado/a \n" +
                 "{0} \n\n" +
@@ -224,8 +224,8 @@ namespace VallaLio.Solution.SmartLoyalty.Infrastructure.Notification
                 user.GetFullName(),
                 url,
                 token,
-                uid2,
-                ustxt    
+                prefix,
+                suffix    
             );
 
             var messageDto = new MessageDto
@@ -244,8 +244,8 @@ namespace VallaLio.Solution.SmartLoyalty.Infrastructure.Notification
         public static void StaffCreated(UserDto user, UserDto userCreatedBy, string url)
         {
             // Same two-character prefix rule and exceptions as in NewAccountCreated.
-            string uid2 = user.UserName.Substring(0, 2); // Imprime las dos primeras letras del codigo del usuario registrado.
-            string ustxt = (uid2.ToUpper() == "GS") ? "al grupo Briredex" : ((uid2.ToUpper() == "FS") ? "a una franquicia" : String.Empty); //Imprime el texto "al grupo Briredex / a una franquicia / vacío".
+            string prefix = user.UserName.Substring(0, 2); // Imprime las dos primeras letras del codigo del usuario registrado.
+            string suffix = (prefix.ToUpper() == "GS") ? "al grupo Briredex" : ((prefix.ToUpper() == "FS") ? "a una franquicia" : String.Empty); //Imprime el texto "al grupo Briredex / a una franquicia / vacío".
 
             // {3} (url) and {4}/{5} (creator name and e-mail) are each used twice in the text. The
             // argument order must stay aligned with the indexes.
@@ -293,8 +293,8 @@ namespace VallaLio.Solution.SmartLoyalty.Infrastructure.Notification
                 url,
                 userCreatedBy.GetFullName(),
                 userCreatedBy.Email,
-                uid2,
-                ustxt
+                prefix,
+                suffix
             );
 
             var messageDto = new MessageDto
@@ -313,7 +313,7 @@ namespace VallaLio.Solution.SmartLoyalty.Infrastructure.Notification
         /// </summary>
         public static void NewFranchiseCreated(UserDto user, UserDto userCreatedBy, string url)
         {
-            string uid2 = user.UserName.Substring(0, 2); // Imprime las dos primeras letras del codigo del usuario registrado.
+            string prefix = user.UserName.Substring(0, 2); // Imprime las dos primeras letras del codigo del usuario registrado.
 
             // Seven arguments for indexes {0} to {6}. Adding a placeholder without an argument
             // throws FormatException when the mail is built.
@@ -361,7 +361,7 @@ namespace VallaLio.Solution.SmartLoyalty.Infrastructure.Notification
                 url,
                 userCreatedBy.GetFullName(),
                 userCreatedBy.Email,
-                uid2
+                prefix
             );
 
             var messageDto = new MessageDto
@@ -431,14 +431,14 @@ namespace VallaLio.Solution.SmartLoyalty.Infrastructure.Notification
         {
             // The subject is plain text, so it is not encoded. Only the HTML body encodes the
             // values.
-            string uploadMessage = "¡Listo! Finalizó la carga del archivo de la lista " + nameFileProcess + " Cod:" + IdCatalog;
+            string subject = "¡Listo! Finalizó la carga del archivo de la lista " + nameFileProcess + " Cod:" + IdCatalog;
             string messageText = "Se adjunta el archivo cargado en la lista " + HtmlText(nameFileProcess) + " -Cod." + HtmlText(IdCatalog) + ". <br/>" +
                                       " Recuerde que solo los que figuran como Aptos ya puede asignarle puntos Club Briredex. <br/>" +
                                       " Revise los que se procesaron con error.";
 
             var messageDto = new MessageDto
             {
-                Subject = uploadMessage,
+                Subject = subject,
                 HtmlBody = messageText,
                 To = new string[] { customerEmail },
                 PlainBody = visualizationErrorMessage,
