@@ -37,9 +37,9 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext
             string userName = AuthHelper.GenerateWebServiceUserName(appName, appVersion, "SaleProvider", Assembly.GetExecutingAssembly().GetName().Version.ToString(), branchOfficeId);
 
             // A non-GUID id is not rejected; the provider is built with Guid.Empty.
-            Guid.TryParse(branchOfficeId, out Guid branchOfficeid);
+            Guid.TryParse(branchOfficeId, out Guid parsedBranchOfficeId);
 
-            return new SaleProvider(userName, token, branchOfficeid);
+            return new SaleProvider(userName, token, parsedBranchOfficeId);
         }
 
         public SaleManagementProvider NewSaleManagementProvider(string appName, string appVersion, string franchiseGroupId, string token)
@@ -47,9 +47,9 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext
             string userName = AuthHelper.GenerateWebServiceUserName(appName, appVersion, "SaleManagementProvider", Assembly.GetExecutingAssembly().GetName().Version.ToString(), franchiseGroupId);
 
             // Same as above: an unparsable franchise group id becomes Guid.Empty.
-            Guid.TryParse(franchiseGroupId, out Guid franchiseGroupid);
+            Guid.TryParse(franchiseGroupId, out Guid parsedFranchiseGroupId);
 
-            return new SaleManagementProvider(userName, token, franchiseGroupid);
+            return new SaleManagementProvider(userName, token, parsedFranchiseGroupId);
         }
 
         /// <summary>

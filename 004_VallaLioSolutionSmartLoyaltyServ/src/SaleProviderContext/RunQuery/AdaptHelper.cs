@@ -436,18 +436,18 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery
         /// A null item yields an empty PromotionWithScan with default fields, not null, so arrays
         /// built from it never hold nulls.
         /// </summary>
-        public static PromotionWithScan ToPromotion(this SaleProviderPromoWithScanDto query)
+        public static PromotionWithScan ToPromotion(this SaleProviderPromoWithScanDto dto)
         {
-            PromotionWithScan  list = new PromotionWithScan();
-            return query != null? new PromotionWithScan
+            PromotionWithScan  emptyPromotion = new PromotionWithScan();
+            return dto != null? new PromotionWithScan
             {
-                Id = query.Id,
-                Points = query.Points,
-                Name = query.Name,
-                Price = query.Price,
-                AmountForSale = query.AmountForSale ?? -1,
-                OnlyLoyal = query.OnlyLoyal,
-                Groups = query.Groups.Select(t => new PromotionGroup
+                Id = dto.Id,
+                Points = dto.Points,
+                Name = dto.Name,
+                Price = dto.Price,
+                AmountForSale = dto.AmountForSale ?? -1,
+                OnlyLoyal = dto.OnlyLoyal,
+                Groups = dto.Groups.Select(t => new PromotionGroup
                 {
                     Amount = t.Amount,
                     Details = t.Details.Select(s => new ComboDetail
@@ -457,8 +457,8 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery
                     }).ToArray(),
                     UnitPrice = t.UnitPrice,
                 }).ToArray(),
-                Scan= query.Scan
-            } : list;
+                Scan= dto.Scan
+            } : emptyPromotion;
         }
 
         /// <summary>
@@ -472,18 +472,18 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery
         /// <summary>
         /// A null item yields an empty PromotionAddTypeWithScan rather than null.
         /// </summary>
-        public static PromotionAddTypeWithScan ToPromotion(this SaleProviderPromoAddTypeWithScanDto query)
+        public static PromotionAddTypeWithScan ToPromotion(this SaleProviderPromoAddTypeWithScanDto dto)
         {
-            PromotionAddTypeWithScan list = new PromotionAddTypeWithScan();
-            return query != null ? new PromotionAddTypeWithScan
+            PromotionAddTypeWithScan emptyPromotion = new PromotionAddTypeWithScan();
+            return dto != null ? new PromotionAddTypeWithScan
             {
-                Id = query.Id,
-                Points = query.Points,
-                Name = query.Name,
-                Price = query.Price,
-                AmountForSale = query.AmountForSale ?? -1,
-                OnlyLoyal = query.OnlyLoyal,
-                Groups = query.Groups.Select(t => new PromotionGroup
+                Id = dto.Id,
+                Points = dto.Points,
+                Name = dto.Name,
+                Price = dto.Price,
+                AmountForSale = dto.AmountForSale ?? -1,
+                OnlyLoyal = dto.OnlyLoyal,
+                Groups = dto.Groups.Select(t => new PromotionGroup
                 {
                     Amount = t.Amount,
                     Details = t.Details.Select(s => new ComboDetail
@@ -493,9 +493,9 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery
                     }).ToArray(),
                     UnitPrice = t.UnitPrice,
                 }).ToArray(),
-                Scan = query.Scan,
-                Type= query.Type
-            } : list;
+                Scan = dto.Scan,
+                Type= dto.Type
+            } : emptyPromotion;
         }
 
         /// <summary>

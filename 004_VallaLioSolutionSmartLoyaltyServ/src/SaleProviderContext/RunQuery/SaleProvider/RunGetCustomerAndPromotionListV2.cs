@@ -25,13 +25,13 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
             // result. A response whose Persons is null throws at this check instead.
             if (response != null && response.Persons.Count > 0)
             {
-                List<CustomerAndPromotionListResponse> cust2Map = new List<CustomerAndPromotionListResponse>();
+                List<CustomerAndPromotionListResponse> persons = new List<CustomerAndPromotionListResponse>();
 
                 // Each person is mapped with its own business rules, so the rules stay attached
                 // per customer rather than on the outer response.
                 foreach (var x in response.Persons)
                 {
-                    var cust2Resp = new CustomerAndPromotionListResponse(null,
+                    var person = new CustomerAndPromotionListResponse(null,
                    x.BusinessRules.Select(r => new ResponseData
                    {
                        Code = r.Code,
@@ -57,7 +57,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
                         Promotions = AdaptHelper.ToPromotions(x.Promotions)
                     };
 
-                    cust2Map.Add(cust2Resp);
+                    persons.Add(person);
 
                 }
 
@@ -65,7 +65,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
                 // each person entry.
                 var result = new CustomersAndPromotionListResponse(null, null)
                 {
-                    Persons = cust2Map.ToArray()
+                    Persons = persons.ToArray()
 
                 };
 

@@ -14,7 +14,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
 
         protected override CustomerResponse RunCommand(SaleProviderSvcProxy service, params object[] args)
         {
-            // Argument order is fixed by the casts: serie string, code string, then the Guid. A
+            // Argument order is fixed by the casts: code string, serie string, then the Guid. A
             // wrong type or too few arguments throws here before any call is made.
             var result = service
                 .GetCustomer(

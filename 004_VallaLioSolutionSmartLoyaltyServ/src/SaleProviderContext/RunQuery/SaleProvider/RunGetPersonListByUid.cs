@@ -25,11 +25,11 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
             if (response != null && response.Persons.Count > 0)
             {
 
-                List<CustomerResponse> cust2Map = new List<CustomerResponse>();
+                List<CustomerResponse> persons = new List<CustomerResponse>();
 
                 foreach (var x in response.Persons)
                 {
-                    CustomerResponse cust2Resp = new CustomerResponse(null,
+                    CustomerResponse person = new CustomerResponse(null,
                   x.BusinessRules.Select(r => new ResponseData
                   {
                       Code = r.Code,
@@ -55,14 +55,14 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
                         Country = x.Country
                     };
 
-                    cust2Map.Add(cust2Resp);
+                    persons.Add(person);
                 }
 
                 // The list response has no business rules of its own; each person keeps its own
                 // rules.
                 var result = new CustomerListResponse(null, null)
                 {
-                    Persons = cust2Map.ToArray()
+                    Persons = persons.ToArray()
                 };
 
                 return result;

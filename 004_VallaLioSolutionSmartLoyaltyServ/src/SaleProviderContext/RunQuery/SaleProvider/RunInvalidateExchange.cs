@@ -17,8 +17,8 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
         {
             // Expects args as (int, string, string, Guid). The int must be boxed as exactly int,
             // because a boxed long or short fails to unbox.
-            SaleProviderInvalidateExchangeResponse saleExchangeResponse = service.InvalidateExchange((int)args[0], (string)args[1], (string)args[2], (Guid)args[3]);
-            InvalidateExchangeResponse response = new InvalidateExchangeResponse(null, saleExchangeResponse.BusinessRules.Select(delegate (SaleProviderBusinessRuleDto r)
+            SaleProviderInvalidateExchangeResponse invalidateExchangeResponse = service.InvalidateExchange((int)args[0], (string)args[1], (string)args[2], (Guid)args[3]);
+            InvalidateExchangeResponse response = new InvalidateExchangeResponse(null, invalidateExchangeResponse.BusinessRules.Select(delegate (SaleProviderBusinessRuleDto r)
             {
                 ResponseData result = new ResponseData();
                 result.Code = r.Code;
@@ -27,18 +27,18 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
             }).ToArray())
             {
                 // Exchange, Points and Id are inherited from the add-exchange response.
-                Exchange = AdaptHelper.ToExchange(saleExchangeResponse.Exchange),
-                Points = saleExchangeResponse.Points,
-                Id = saleExchangeResponse.Id,
-                CustomerPoints = saleExchangeResponse.CustomerPoints
+                Exchange = AdaptHelper.ToExchange(invalidateExchangeResponse.Exchange),
+                Points = invalidateExchangeResponse.Points,
+                Id = invalidateExchangeResponse.Id,
+                CustomerPoints = invalidateExchangeResponse.CustomerPoints
             };
 
             // Server timestamps are converted to the machine's local time before being stored as
             // plain DateTime values. The offset information is lost at this point.
-            response.ExchangeDate = saleExchangeResponse.ExchangeDate.ToLocalTime().DateTime;
-            response.InvalidateDate = saleExchangeResponse.InvalidateDate.ToLocalTime().DateTime;
+            response.ExchangeDate = invalidateExchangeResponse.ExchangeDate.ToLocalTime().DateTime;
+            response.InvalidateDate = invalidateExchangeResponse.InvalidateDate.ToLocalTime().DateTime;
             // A missing customer is passed on as null instead of being sent to the adapter.
-            response.Customer = (saleExchangeResponse.Customer == null) ? null : AdaptHelper.ToCustomer(saleExchangeResponse.Customer);
+            response.Customer = (invalidateExchangeResponse.Customer == null) ? null : AdaptHelper.ToCustomer(invalidateExchangeResponse.Customer);
             return response;
         }
     }

@@ -17,8 +17,8 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
         {
             // Expects args as (int, string, string, Guid). The int must be boxed as exactly int
             // for the unbox to succeed.
-            SaleProviderInvalidateSaleResponse saleExchangeResponse = service.InvalidateSale((int)args[0], (string)args[1], (string)args[2], (Guid)args[3]);
-            InvalidateSaleResponse response = new InvalidateSaleResponse(null, saleExchangeResponse.BusinessRules.Select(delegate (SaleProviderBusinessRuleDto r)
+            SaleProviderInvalidateSaleResponse invalidateSaleResponse = service.InvalidateSale((int)args[0], (string)args[1], (string)args[2], (Guid)args[3]);
+            InvalidateSaleResponse response = new InvalidateSaleResponse(null, invalidateSaleResponse.BusinessRules.Select(delegate (SaleProviderBusinessRuleDto r)
             {
                 ResponseData result = new ResponseData();
                 result.Code = r.Code;
@@ -27,18 +27,18 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
             }).ToArray())
             {
                 // Sale, Points, Id and CustomerPoints are inherited from the add-sale response.
-                Sale = AdaptHelper.ToSale(saleExchangeResponse.Sale),
-                Points = saleExchangeResponse.Points,
-                Id = saleExchangeResponse.Id,
-                CustomerPoints = saleExchangeResponse.CustomerPoints
+                Sale = AdaptHelper.ToSale(invalidateSaleResponse.Sale),
+                Points = invalidateSaleResponse.Points,
+                Id = invalidateSaleResponse.Id,
+                CustomerPoints = invalidateSaleResponse.CustomerPoints
             };
 
             // Both dates are shifted to local time and lose their offset. Callers comparing them
             // with server times must allow for this.
-            response.SaleDate = saleExchangeResponse.SaleDate.ToLocalTime().DateTime;
-            response.InvalidateDate = saleExchangeResponse.InvalidateDate.ToLocalTime().DateTime;
+            response.SaleDate = invalidateSaleResponse.SaleDate.ToLocalTime().DateTime;
+            response.InvalidateDate = invalidateSaleResponse.InvalidateDate.ToLocalTime().DateTime;
             // A null customer stays null instead of being adapted.
-            response.Customer = (saleExchangeResponse.Customer == null) ? null : AdaptHelper.ToCustomer(saleExchangeResponse.Customer);
+            response.Customer = (invalidateSaleResponse.Customer == null) ? null : AdaptHelper.ToCustomer(invalidateSaleResponse.Customer);
             return response;
         }
     }

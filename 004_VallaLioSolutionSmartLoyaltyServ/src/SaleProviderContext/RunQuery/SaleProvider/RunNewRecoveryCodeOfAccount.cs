@@ -208,15 +208,15 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
 	}
 
 	/// <summary>
-	/// Arguments are the subsidiary string followed by the session Guid.
+	/// Arguments are the time zone string followed by the branch office Guid.
 	/// </summary>
 	internal class RunQueryActiveExchangeOption : RunServerQuery<SaleProviderSvcProxy, ISaleProviderApplicationService, ExchangeOptionListResponse>
 	{
 		protected override ExchangeOptionListResponse RunCommand(SaleProviderSvcProxy service, params object[] args)
 		{
-			var subsidiary = (string)args[0];
-			var session = (Guid)args[1];
-			var response = service.QueryActiveExchangeOption(subsidiary, session);
+			var zoneInfo = (string)args[0];
+			var branchOfficeId = (Guid)args[1];
+			var response = service.QueryActiveExchangeOption(zoneInfo, branchOfficeId);
 
 			return new ExchangeOptionListResponse(null, response.BusinessRules.Select(r =>
 				new ResponseData()
@@ -307,18 +307,18 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
 	}
 
 	/// <summary>
-	/// Arguments are uid serie, uid code, subsidiary, then the session Guid, in that order.
+	/// Arguments are uid code, uid serie, time zone, then the branch office Guid, in that order.
 	/// </summary>
 	internal class RunQueryActiveCustomerPromotionByUid : RunServerQuery<SaleProviderSvcProxy, ISaleProviderApplicationService, PromotionListResponse>
 	{
 
 		protected override PromotionListResponse RunCommand(SaleProviderSvcProxy service, params object[] args)
 		{
-			var uidSerie = (string)args[0];
-			var uidCode = (string)args[1];
-			var subsidiary = (string)args[2];
-			var session = (Guid)args[3];
-			var response = service.QueryActiveCustomerPromotion(uidSerie, uidCode, subsidiary, session);
+			var uidCode = (string)args[0];
+			var uidSerie = (string)args[1];
+			var zoneInfo = (string)args[2];
+			var branchOfficeId = (Guid)args[3];
+			var response = service.QueryActiveCustomerPromotion(uidCode, uidSerie, zoneInfo, branchOfficeId);
 
 			return new PromotionListResponse(null, response.BusinessRules.Select(r =>
 				new ResponseData()

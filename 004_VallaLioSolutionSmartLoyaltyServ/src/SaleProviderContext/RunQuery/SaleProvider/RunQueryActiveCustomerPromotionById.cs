@@ -15,12 +15,12 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
     {
         protected override PromotionListResponse RunCommand(SaleProviderSvcProxy service, params object[] args)
         {
-            Guid corpId;
-            // The TryParse result is ignored. Unparseable or null text leaves corpId as
+            Guid customerId;
+            // The TryParse result is ignored. Unparseable or null text leaves customerId as
             // Guid.Empty, and the query is still sent with it instead of failing here.
-            Guid.TryParse((string)args[0], out corpId);
+            Guid.TryParse((string)args[0], out customerId);
             // args[1] is a string and args[2] a boxed Guid.
-            SaleProviderPromotionListResponse salePromotionListResponse = service.QueryActiveCustomerPromotion(corpId, (string)args[1], (Guid)args[2]);
+            SaleProviderPromotionListResponse salePromotionListResponse = service.QueryActiveCustomerPromotion(customerId, (string)args[1], (Guid)args[2]);
             return new PromotionListResponse(null, salePromotionListResponse.BusinessRules.Select(delegate (SaleProviderBusinessRuleDto r)
             {
                 ResponseData result = new ResponseData();
