@@ -123,7 +123,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery
         {
             if (dto == null)
                 return null;
-            var res= new Sale
+            return new Sale
             {
                 Id = dto.Id,
                 CustomerCardId = dto.CustomerCardId.HasValue ? dto.CustomerCardId.Value : 0,
@@ -145,12 +145,11 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery
                 Points = dto.Points.GetValueOrDefault(),
                 SaleDate = dto.SaleDate == null ? default : dto.SaleDate.Value.ToLocalTime().DateTime,
             };
-            return res;
         }
 
         public static SaleProviderSaleDto ToSaleDto(this Sale sale)
         {
-            var dto = new SaleProviderSaleDto
+            return new SaleProviderSaleDto
             {
                 Id = sale.Id,
                 CustomerCardId = sale.CustomerCardId == 0 ? new int?() : sale.CustomerCardId,
@@ -173,7 +172,6 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery
                 SaleDate = default,
                 OtherAttributes= new List<SaleProviderSaleAttributeDto>()
             };
-            return dto;
         }
 
         public static SaleProviderSaleDto ToSaleDto(this SaleV2 sale)

@@ -17,7 +17,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
             var result = service.GetArticle(
                     (int)args[0], (Guid)args[1]);
 
-            ArticleResponse response = new ArticleResponse(
+            return new ArticleResponse(
                     null,
                     result.BusinessRules.Select(r => new Service.Response.ResponseData {
                         Code = r.Code,
@@ -25,8 +25,6 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
                     }).ToArray()) {
                 Article = AdaptHelper.ToArticle(result.Article),
             };
-
-            return response;
         }
     }
 }

@@ -18,7 +18,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
             var result = service.QueryAvailableArticleWithMandatoryFlag(
                     (Guid)args[0]);
 
-            ArticleListResponse response = new ArticleListResponse(
+            return new ArticleListResponse(
                     null,
                     result.BusinessRules.Select(r => new Service.Response.ResponseData {
                         Code = r.Code,
@@ -26,8 +26,6 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
                     }).ToArray()) {
                 Articles = AdaptHelper.ToArticles(result.Articles),
             };
-
-            return response;
         }
     }
 }

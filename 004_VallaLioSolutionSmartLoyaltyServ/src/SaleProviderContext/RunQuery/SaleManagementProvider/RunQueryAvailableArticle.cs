@@ -15,7 +15,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
             var result = service.QueryAvailableArticle(
                     (Guid)args[0]);
 
-            ArticleListResponse response = new ArticleListResponse(
+            return new ArticleListResponse(
                     null,
                     result.BusinessRules.Select(r => new Service.Response.ResponseData {
                         Code = r.Code,
@@ -23,8 +23,6 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
                     }).ToArray()) {
                 Articles = AdaptHelper.ToArticles(result.Articles),
             };
-
-            return response;
         }
     }
 }

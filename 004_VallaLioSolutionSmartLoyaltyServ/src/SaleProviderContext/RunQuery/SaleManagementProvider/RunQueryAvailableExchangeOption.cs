@@ -17,7 +17,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
             var result = service.QueryAvailableExchangeOption(
                     (string)args[0], (Guid)args[1]);
 
-            ExchangeOptionListResponse response = new ExchangeOptionListResponse(
+            return new ExchangeOptionListResponse(
                     null,
                     result.BusinessRules.Select(r => new Service.Response.ResponseData {
                         Code = r.Code,
@@ -25,8 +25,6 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
                     }).ToArray()) {
                 ExchangeOptions = AdaptHelper.ToExchangeOptions(result.ExchangeOptions),
             };
-
-            return response;
         }
     }
 }

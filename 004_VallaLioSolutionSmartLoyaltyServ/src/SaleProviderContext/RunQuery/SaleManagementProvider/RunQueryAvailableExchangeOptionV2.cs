@@ -16,7 +16,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
             var result = service.QueryAvailableExchangeOptionV2(
                     (string)args[0], (Guid)args[1]);
 
-            ExchangeOptionV2ListResponse response = new ExchangeOptionV2ListResponse(
+            return new ExchangeOptionV2ListResponse(
                     null,
                     result.BusinessRules.Select(r => new Service.Response.ResponseData {
                         Code = r.Code,
@@ -24,8 +24,6 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
                     }).ToArray()) {
                 ExchangeOptions = AdaptHelper.ToExchangeOptions(result.ExchangeOptions),
             };
-
-            return response;
         }
     }
 }

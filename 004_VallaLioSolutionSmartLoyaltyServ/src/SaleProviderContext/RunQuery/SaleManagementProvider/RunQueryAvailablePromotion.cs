@@ -15,7 +15,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
             var result = service.QueryAvailablePromotion(
                     (string)args[0],(Guid)args[1]);
 
-            PromotionDetailedListResponse response = new PromotionDetailedListResponse(
+            return new PromotionDetailedListResponse(
                     null,
                     result.BusinessRules.Select(r => new Service.Response.ResponseData {
                         Code = r.Code,
@@ -23,8 +23,6 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
                     }).ToArray()) {
                 Promotions = AdaptHelper.ToDetailedPromotions(result.Promotions),
             };
-
-            return response;
         }
     }
 }

@@ -17,7 +17,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
             var result = service.QueryAvailablePromotionAddType(
                     (string)args[0],(Guid)args[1]);
 
-            PromotionAddTypeDetailedListResponse response = new PromotionAddTypeDetailedListResponse(
+            return new PromotionAddTypeDetailedListResponse(
                     null,
                     result.BusinessRules.Select(r => new Service.Response.ResponseData {
                         Code = r.Code,
@@ -25,8 +25,6 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
                     }).ToArray()) {
                 Promotions = AdaptHelper.ToDetailedPromotionsAddType(result.Promotions),
             };
-
-            return response;
         }
     }
 }

@@ -16,7 +16,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
             var result = service.QueryAvailablePromotionV2(
                     (string)args[0],(Guid)args[1]);
 
-            PromotionV2DetailedListResponse response = new PromotionV2DetailedListResponse(
+            return new PromotionV2DetailedListResponse(
                     null,
                     result.BusinessRules.Select(r => new Service.Response.ResponseData {
                         Code = r.Code,
@@ -24,8 +24,6 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
                     }).ToArray()) {
                 Promotions = AdaptHelper.ToDetailedPromotions(result.Promotions),
             };
-
-            return response;
         }
     }
 }

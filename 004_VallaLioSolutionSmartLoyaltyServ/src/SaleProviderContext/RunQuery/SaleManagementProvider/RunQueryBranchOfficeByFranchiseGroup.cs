@@ -17,7 +17,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
             
             var result = service.QueryBranchOfficeByFranchiseGroup(franchiseGroupID);
 
-            BranchOfficeListResponse response = new BranchOfficeListResponse(
+            return new BranchOfficeListResponse(
                     null,
                     result.BusinessRules.Select(r => new Service.Response.ResponseData {
                         Code = r.Code,
@@ -25,8 +25,6 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
                     }).ToArray()) {
                 BranchOffices = AdaptHelper.ToBranchOffices(result.BranchOffices),
             };
-
-            return response;
         }
     }
 }

@@ -17,7 +17,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
             var result = service.UpdateVersionGestion(
                     (Guid)args[0],(string)args[1],(string)args[2]);
 
-            VersionBranchOfficeResponse response = new VersionBranchOfficeResponse(
+            return new VersionBranchOfficeResponse(
                     null,
                     result.BusinessRules.Select(r => new Service.Response.ResponseData {
                         Code = r.Code,
@@ -25,8 +25,6 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
                     }).ToArray()) {
                 Estado = result.Estado
             };
-
-            return response;
         }
     }
 }

@@ -17,7 +17,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
             var result = service.ValidateBranchOffice(
                     (Guid)args[0], (string)args[1], (Guid)args[2], (string)args[3]);
 
-            var response = new ValidateBranchOfficeResponse(
+            return new ValidateBranchOfficeResponse(
                     null,
                     result.BusinessRules.Select(r => new Service.Response.ResponseData {
                         Code = r.Code,
@@ -26,8 +26,6 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
                 BranchOffice = AdaptHelper.ToBranchOffice(result.BranchOffice),
                 IsValid = result.BranchOffice != null
             };
-
-            return response;
         }
     }
 }

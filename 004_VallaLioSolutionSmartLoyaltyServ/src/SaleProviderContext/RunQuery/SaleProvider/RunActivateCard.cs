@@ -26,7 +26,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
 
             // The first argument is null here, and every business rule from the reply is copied as
             // a code and message pair.
-            var bm = new ActivateCardResponse(
+            return new ActivateCardResponse(
                 null,
                 response.BusinessRules.Select(r => new ResponseData() { Code = r.Code, Message = r.Message }).ToArray())
             {
@@ -40,9 +40,6 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
                 UidCode = response.UidCode,
                 CardNumber = response.CardNumber
             };
-
-
-            return bm;
         }
     }
 }

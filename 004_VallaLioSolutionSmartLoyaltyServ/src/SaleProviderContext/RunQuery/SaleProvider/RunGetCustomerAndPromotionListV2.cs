@@ -63,13 +63,11 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
 
                 // The outer response carries no business rules of its own; rules exist only on
                 // each person entry.
-                var result = new CustomersAndPromotionListResponse(null, null)
+                return new CustomersAndPromotionListResponse(null, null)
                 {
                     Persons = persons.ToArray()
 
                 };
-
-                return result;
             }
 
             // When no person is found, a single business rule with code CustomerNotExists is

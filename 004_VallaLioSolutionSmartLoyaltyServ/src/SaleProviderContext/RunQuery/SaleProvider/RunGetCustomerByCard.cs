@@ -20,7 +20,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
                 .GetCustomer(
                     (string)args[0], (Guid)args[1]);
 
-            var response = new CustomerResponse(
+            return new CustomerResponse(
                     null,
                     result.BusinessRules.Select(r => new Service.Response.ResponseData
                     {
@@ -44,8 +44,6 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
                 }).ToArray(),
                 CurrentCard = AdaptHelper.ToCard(result.CurrentCard)
             };
-
-            return response;
         }
     }
 }

@@ -60,12 +60,10 @@ namespace VallaLio.Solution.SmartLoyalty.Service.SaleProviderContext.RunQuery.Sa
 
                 // The list response has no business rules of its own; each person keeps its own
                 // rules.
-                var result = new CustomerListResponse(null, null)
+                return new CustomerListResponse(null, null)
                 {
                     Persons = persons.ToArray()
                 };
-
-                return result;
             }
 
             // This is the only not-found signal: one CustomerNotExists rule with no Persons array.
