@@ -246,7 +246,7 @@ namespace VallaLio.Solution.SmartLoyalty.Code {
 		private static BusinessRuleData _INVALIDPOINTSTRANSFERENCE;
 		private static BusinessRuleData _NOPOINTSASGNED;
 		private static BusinessRuleData _CUSTOMERUNSUBSCRIPTIONNOTEXISTS;
-		private static BusinessRuleData _CUSTOMERUNSUBSCRIPTIONOLDERTHAN48HOURS;
+		private static BusinessRuleData _CUSTOMERUNSUBSCRIPTIONINPROCESS;
 		private static BusinessRuleData _CUSTOMERUNSUBSCRIPTIONPROCESSED;
 		private static BusinessRuleData _CUSTOMERUNSUBSCRIPTIONCANCELED;
 		private static BusinessRuleData _CUSTOMERUNSUBSCRIPTION;
@@ -340,12 +340,8 @@ public static BusinessRuleData CustomerUnsubscriptionNotExists {
 				Code = "CustomerUnsubscriptionNotExists",
 				Message = "La solicitud de baja no se encuentra en la base de datos." }); }
 		}
-/// <summary>
-/// This rule is cached in the field declared under that name. The field name and the Code differ,
-/// and only the Code reaches the exception.
-/// </summary>
 public static BusinessRuleData CustomerUnsubscriptionInProcess {
-			get { return _CUSTOMERUNSUBSCRIPTIONOLDERTHAN48HOURS ?? (_CUSTOMERUNSUBSCRIPTIONOLDERTHAN48HOURS = new BusinessRuleData {
+			get { return _CUSTOMERUNSUBSCRIPTIONINPROCESS ?? (_CUSTOMERUNSUBSCRIPTIONINPROCESS = new BusinessRuleData {
 				Code = "CustomerUnsubscriptionInProcess",
 				Message = "La solicitud de baja esta siendo procesada." }); }
 		}

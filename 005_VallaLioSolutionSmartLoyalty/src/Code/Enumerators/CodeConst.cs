@@ -1,6 +1,4 @@
 using System;
-using X = VallaLio.Solution.SmartLoyalty.Code.Tables;
-using E = VallaLio.Solution.SmartLoyalty.Code.Enumerators;
 
 namespace VallaLio.Solution.SmartLoyalty.Code.Enumerators
 {
@@ -49,7 +47,7 @@ namespace VallaLio.Solution.SmartLoyalty.Code.Enumerators
         MinutesExecution,
 
         /// <summary>
-        /// Frequency for execution for single days (US003191)
+        /// Frequency for execution for single days
         /// </summary>
         UniqueDay
     }

@@ -199,7 +199,6 @@ namespace VallaLio.Solution.SmartLoyalty.Service.FranchiseContext
 
         /// <summary>
         /// Método para obtener informacion del cliente de un empleado de una franquicia
-        /// FA-112 (Tarea)
         /// </summary>
         [OperationContract]
         FranchiseStaffDto GetFranchiseStaffCustomerInfo(Guid franchiseStaffId);

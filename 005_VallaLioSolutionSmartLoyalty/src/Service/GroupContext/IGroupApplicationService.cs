@@ -58,14 +58,12 @@ namespace VallaLio.Solution.SmartLoyalty.Service.GroupContext
 
         /// <summary>
         /// Método para obtener informacion del cliente de un empleado de una empresa
-        /// FA-112 (Tarea)
         /// </summary>
         [OperationContract]
         GroupStaffDto GetGroupStaffCustomerInfo(Guid groupStaffId);
 
         /// <summary>
         /// Método para acreditar puntos masivamente a los empleados seleccionados
-        /// FA-80 (Tarea)
         /// </summary>
         [OperationContract]
         MasiveEmployeePointsAsignationDto MasivePointsAsignment(MasiveEmployeePointsAsignationDto masiveEmployeePointsAsignationInfo);
