@@ -72,8 +72,8 @@ namespace VallaLio.Solution.SmartLoyalty.Auth
             var userNameParts = userName.Split('$');
             
             var partInfo = $"{part}:";
-            var i_data=userNameParts.FirstOrDefault(r => r.StartsWith(partInfo)) ?? string.Empty;
-            return i_data.Replace(partInfo, string.Empty);
+            var result=userNameParts.FirstOrDefault(r => r.StartsWith(partInfo)) ?? string.Empty;
+            return result.Replace(partInfo, string.Empty);
             
         }
 

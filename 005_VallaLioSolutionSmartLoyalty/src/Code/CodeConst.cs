@@ -40,7 +40,7 @@ namespace VallaLio.Solution.SmartLoyalty.Code
         public static ApplicationTable Application => instanceApplicationTable ?? (instanceApplicationTable = new ApplicationTable());
         public static AuthMethodTable AuthMethod => instanceAuthMethodTable ?? (instanceAuthMethodTable = new AuthMethodTable());
         public static GenderTable Gender => instanceGenderTable ?? (instanceGenderTable = new GenderTable());
-        public static AgeRangeTable AgeRange => instanceAgeTable ?? (instanceAgeTable = new AgeRangeTable());
+        public static AgeRangeTable AgeRange => instanceAgeRangeTable ?? (instanceAgeRangeTable = new AgeRangeTable());
         public static FormTable Form => instanceFormTable ?? (instanceFormTable = new FormTable());
         public static AttributeTable Attribute => instanceAttributeTable ?? (instanceAttributeTable = new AttributeTable());
         public static EventTypeTable EventType => eventType ?? (eventType = new EventTypeTable());
@@ -49,15 +49,11 @@ namespace VallaLio.Solution.SmartLoyalty.Code
         public static AlertTypeTable AlertType => instanceAlertTypeTable ?? (instanceAlertTypeTable = new AlertTypeTable());
         public static OperationCodeTable OperationCode => instanceOperationCodeTable ?? (instanceOperationCodeTable = new OperationCodeTable());
         /// <summary>
-        /// Neither the property BannerCode nor the field instanceBannerTypeTablee follows the type
-        /// name, so search by BannerTypeTable when tracing uses.
+        /// The property BannerCode does not follow the type name, so search by BannerTypeTable when
+        /// tracing uses.
         /// </summary>
-        public static BannerTypeTable BannerCode => instanceBannerTypeTablee ?? (instanceBannerTypeTablee = new BannerTypeTable());
-        /// <summary>
-        /// MovementType is backed by instanceMovementCodeTable; this field name does not follow the
-        /// property name.
-        /// </summary>
-        public static MovementTypeTable MovementType => instanceMovementCodeTable ?? (instanceMovementCodeTable = new MovementTypeTable());
+        public static BannerTypeTable BannerCode => instanceBannerTypeTable ?? (instanceBannerTypeTable = new BannerTypeTable());
+        public static MovementTypeTable MovementType => instanceMovementTypeTable ?? (instanceMovementTypeTable = new MovementTypeTable());
         public static CardIndicatorTypeTable CardIndicatorType => instanceCardIndicatorTypeTable ?? (instanceCardIndicatorTypeTable = new CardIndicatorTypeTable());
         /// <summary>
         /// From here on most properties share their type's name. C# reads such a name as the type
@@ -96,7 +92,7 @@ namespace VallaLio.Solution.SmartLoyalty.Code
         private static AlertTypeTable instanceAlertTypeTable;
         private static ReportAttributeTable reportAttributeTable;
         private static GenderTable instanceGenderTable;
-        private static AgeRangeTable instanceAgeTable;
+        private static AgeRangeTable instanceAgeRangeTable;
         private static FormTable instanceFormTable;
         private static ApplicationTable instanceApplicationTable;
         private static AuthAttributeTable instanceAuthAttributeTable;
@@ -110,8 +106,8 @@ namespace VallaLio.Solution.SmartLoyalty.Code
         private static EducationLevelTable instanceEducationLevelTable;
         private static StaffTypeTable instanceStaffTypeTable;
         private static OperationCodeTable instanceOperationCodeTable;
-        private static BannerTypeTable instanceBannerTypeTablee;
-        private static MovementTypeTable instanceMovementCodeTable;
+        private static BannerTypeTable instanceBannerTypeTable;
+        private static MovementTypeTable instanceMovementTypeTable;
         private static CardIndicatorTypeTable instanceCardIndicatorTypeTable;
         private static PaymentTypeTable paymentType;
         private static PromotionTypeTable promotionType;

@@ -23,7 +23,7 @@ namespace VallaLio.Solution.SmartLoyalty.Common
             if (entityApplies == null)
             {
                 var appliesTo = GetValue<IEnumerable<TApply>>(entity, "AppliesTo");
-                entityApplies = appliesTo.Where(x => GetValue(x, "DeactivatedDate") == null).Select(ap => ap).ToList().Select(ap => ap).ToList();
+                entityApplies = appliesTo.Where(x => GetValue(x, "DeactivatedDate") == null).ToList();
             }
 
             string applyBaseName = typeof(TApply).Name;
@@ -179,15 +179,15 @@ namespace VallaLio.Solution.SmartLoyalty.Common
         /// <summary>
         /// Builds one TDto per matched office, stamped with the entity id.
         /// </summary>
-        private static List<TDto> GetBranchOfficeToSingleApply<TDto, TApply, TEntity>(IEnumerable<BramcheOfficeSummaryDto> bramcheOfficeSummaryDtos, int entityId)
+        private static List<TDto> GetBranchOfficeToSingleApply<TDto, TApply, TEntity>(IEnumerable<BramcheOfficeSummaryDto> branchOffices, int entityId)
         {
 
-            return bramcheOfficeSummaryDtos.Select(x =>
+            return branchOffices.Select(x =>
             {
-                TDto benefitBranchOffice2 = Activator.CreateInstance<TDto>();
-                SetValue(benefitBranchOffice2, "Id", entityId);
-                SetValue(benefitBranchOffice2, "BranchOfficeId", x.BranchOfficeId);
-                return benefitBranchOffice2;
+                TDto entityBranchOffice = Activator.CreateInstance<TDto>();
+                SetValue(entityBranchOffice, "Id", entityId);
+                SetValue(entityBranchOffice, "BranchOfficeId", x.BranchOfficeId);
+                return entityBranchOffice;
             }).ToList();
         }
     }

@@ -98,7 +98,7 @@ namespace VallaLio.Solution.SmartLoyalty.Common
                     // The empty prefix/namespace pair stops the serializer from writing the xsi
                     // and xsd namespace declarations.
                     namespaces.Add("", "");
-                    XmlSerializer XS = new XmlSerializer(typeof(T));
+                    XmlSerializer serializer = new XmlSerializer(typeof(T));
 
                     StringWriter stringWriter = new StringWriter();
                     string xmlTypeValues = string.Empty;
@@ -107,7 +107,7 @@ namespace VallaLio.Solution.SmartLoyalty.Common
                     // element.
                     using (XmlWriter writer = XmlWriter.Create(stringWriter, new XmlWriterSettings { OmitXmlDeclaration = true }))
                     {
-                        XS.Serialize(writer, obj, namespaces);
+                        serializer.Serialize(writer, obj, namespaces);
                         // Read inside the using block, before the writer is disposed, so any
                         // unflushed output is missing from the text.
                         xmlTypeValues = stringWriter.ToString();
@@ -115,7 +115,7 @@ namespace VallaLio.Solution.SmartLoyalty.Common
 
                     var fileDestination = path + "/" + fileName + ".xml";
 
-                    File.WriteAllText(fileDestination, xmlTypeValues.ToString());
+                    File.WriteAllText(fileDestination, xmlTypeValues);
                     return File.Exists(fileDestination);
                 }
                 catch (Exception)

@@ -14,14 +14,14 @@ namespace VallaLio.Solution.SmartLoyalty.Common
 		{
 			var namespaces = new XmlSerializerNamespaces();
 			namespaces.Add(string.Empty, string.Empty);
-			var XS = new XmlSerializer(typeof(T));
+			var serializer = new XmlSerializer(typeof(T));
 
 			var stringWriter = new StringWriter();
 			var xmlTypeValues = string.Empty;
 
 			using (var writer = XmlWriter.Create(stringWriter, new XmlWriterSettings { OmitXmlDeclaration = true }))
 			{
-				XS.Serialize(writer, obj, namespaces);
+				serializer.Serialize(writer, obj, namespaces);
 				xmlTypeValues = stringWriter.ToString();
 			}
 

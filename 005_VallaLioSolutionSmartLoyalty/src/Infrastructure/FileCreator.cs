@@ -73,9 +73,9 @@ namespace VallaLio.Solution.SmartLoyalty.Infrastructure
                 // from xlsPath.
                 this.GenerateExcel(parameterList, headerNames, xlsPath).Dispose();
 
-                List<string> lstFiels = new List<string>();
-                lstFiels.Add(xlsPath);
-                this.GenerateZip(lstFiels, zipPath, password);
+                List<string> files = new List<string>();
+                files.Add(xlsPath);
+                this.GenerateZip(files, zipPath, password);
             }
             catch (Exception ex)
             {
