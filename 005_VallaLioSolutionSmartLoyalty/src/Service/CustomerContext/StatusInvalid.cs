@@ -49,11 +49,9 @@ namespace VallaLio.Solution.SmartLoyalty.Service.CustomerContext
         private void SetExpression()
         {
             // The two conditions test the same property, once with "!=" and once with "=".
-            var expr1 = new ExpressionState() { LeftExpression = "CreatedDate", Operator = "!=", RightExpression = null };
-            this.expression[0] = expr1;
+            this.expression[0] = new ExpressionState() { LeftExpression = "CreatedDate", Operator = "!=", RightExpression = null };
 
-            var expr3 = new ExpressionState() { LeftExpression = "CreatedDate", Operator = "=", RightExpression = null };
-            this.expression[1] = expr3;
+            this.expression[1] = new ExpressionState() { LeftExpression = "CreatedDate", Operator = "=", RightExpression = null };
         }
 
         /// <summary>

@@ -47,30 +47,23 @@ namespace VallaLio.Solution.SmartLoyalty.Service.CustomerContext
         private void SetExpression()
         {
             // Matches only a request whose date and management fields are all unset.
-            var expr1 = new ExpressionState() { LeftExpression = "CreatedDate", Operator = "=", RightExpression = null };
-            this.expression[0] = expr1;
+            this.expression[0] = new ExpressionState() { LeftExpression = "CreatedDate", Operator = "=", RightExpression = null };
 
             // Managed, Deactivated, DeactivatedNote, ManagedSince, AcceptedDate and FinishedDate
             // must all be null.
-            var expr3 = new ExpressionState() { LeftExpression = "Managed", Operator = "=", RightExpression = null };
-            this.expression[1] = expr3;
+            this.expression[1] = new ExpressionState() { LeftExpression = "Managed", Operator = "=", RightExpression = null };
 
             // RecoveryCodeId and the email fields are not checked, so their values do not affect
             // this state.
-            var expr5 = new ExpressionState() { LeftExpression = "Deactivated", Operator = "=", RightExpression = null };
-            this.expression[2] = expr5;
+            this.expression[2] = new ExpressionState() { LeftExpression = "Deactivated", Operator = "=", RightExpression = null };
 
-            var expr7 = new ExpressionState() { LeftExpression = "DeactivatedNote", Operator = "=", RightExpression = null };
-            this.expression[3] = expr7;
+            this.expression[3] = new ExpressionState() { LeftExpression = "DeactivatedNote", Operator = "=", RightExpression = null };
 
-            var expr9 = new ExpressionState() { LeftExpression = "ManagedSince", Operator = "=", RightExpression = null };
-            this.expression[4] = expr9;
+            this.expression[4] = new ExpressionState() { LeftExpression = "ManagedSince", Operator = "=", RightExpression = null };
 
-            var expr11 = new ExpressionState() { LeftExpression = "AcceptedDate", Operator = "=", RightExpression = null };
-            this.expression[5] = expr11;
+            this.expression[5] = new ExpressionState() { LeftExpression = "AcceptedDate", Operator = "=", RightExpression = null };
 
-            var expr13 = new ExpressionState() { LeftExpression = "FinishedDate", Operator = "=", RightExpression = null };
-            this.expression[6] = expr13;
+            this.expression[6] = new ExpressionState() { LeftExpression = "FinishedDate", Operator = "=", RightExpression = null };
         }
 
         /// <summary>

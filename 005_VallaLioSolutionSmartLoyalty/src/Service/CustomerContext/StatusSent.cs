@@ -48,40 +48,30 @@ namespace VallaLio.Solution.SmartLoyalty.Service.CustomerContext
         private void SetExpression()
         {
             // The request must have been created, managed, and linked to a recovery code.
-            var expr1 = new ExpressionState() { LeftExpression = "CreatedDate", Operator = "!=", RightExpression = null };
-            this.expression[0] = expr1;
+            this.expression[0] = new ExpressionState() { LeftExpression = "CreatedDate", Operator = "!=", RightExpression = null };
 
-            var expr3 = new ExpressionState() { LeftExpression = "Managed", Operator = "!=", RightExpression = null };
-            this.expression[1] = expr3;
+            this.expression[1] = new ExpressionState() { LeftExpression = "Managed", Operator = "!=", RightExpression = null };
 
-            var expr5 = new ExpressionState() { LeftExpression = "RecoveryCodeId", Operator = "!=", RightExpression = null };
-            this.expression[2] = expr5;
+            this.expression[2] = new ExpressionState() { LeftExpression = "RecoveryCodeId", Operator = "!=", RightExpression = null };
 
             // It must not be deactivated, and it must carry no ManagedSince value and no
             // deactivation note.
-            var expr7 = new ExpressionState() { LeftExpression = "Deactivated", Operator = "=", RightExpression = null };
-            this.expression[3] = expr7;
+            this.expression[3] = new ExpressionState() { LeftExpression = "Deactivated", Operator = "=", RightExpression = null };
 
-            var expr9 = new ExpressionState() { LeftExpression = "ManagedSince", Operator = "=", RightExpression = null };
-            this.expression[4] = expr9;
+            this.expression[4] = new ExpressionState() { LeftExpression = "ManagedSince", Operator = "=", RightExpression = null };
 
-            var expr11 = new ExpressionState() { LeftExpression = "DeactivatedNote", Operator = "=", RightExpression = null };
-            this.expression[5] = expr11;
+            this.expression[5] = new ExpressionState() { LeftExpression = "DeactivatedNote", Operator = "=", RightExpression = null };
 
             // It must have been accepted but not yet finished.
-            var expr13 = new ExpressionState() { LeftExpression = "AcceptedDate", Operator = "!=", RightExpression = null };
-            this.expression[6] = expr13;
+            this.expression[6] = new ExpressionState() { LeftExpression = "AcceptedDate", Operator = "!=", RightExpression = null };
 
-            var expr15 = new ExpressionState() { LeftExpression = "FinishedDate", Operator = "=", RightExpression = null };
-            this.expression[7] = expr15;
+            this.expression[7] = new ExpressionState() { LeftExpression = "FinishedDate", Operator = "=", RightExpression = null };
 
             // The email must have been sent without a recorded error. These two checks are what
             // separate this state from the ended state, which does not test them.
-            var expr17 = new ExpressionState() { LeftExpression = "SendEmail", Operator = "!=", RightExpression = null };
-            this.expression[8] = expr17;
+            this.expression[8] = new ExpressionState() { LeftExpression = "SendEmail", Operator = "!=", RightExpression = null };
 
-            var expr19 = new ExpressionState() { LeftExpression = "SendEmailError", Operator = "=", RightExpression = null };
-            this.expression[9] = expr19;
+            this.expression[9] = new ExpressionState() { LeftExpression = "SendEmailError", Operator = "=", RightExpression = null };
         }
 
         /// <summary>
