@@ -43,30 +43,30 @@ namespace VallaLio.Solution.SmartLoyalty.Service.ReportContext.Report
             // Left joins keep every branch office. If a branch has several rows in one measure,
             // the joins multiply: 2 sale rows and 3 exchange rows give 6 output rows for that
             // branch.
-            var franchiseGroup = (from q0 in (from ex in Dimensions.BranchOffice
-                                  join ps in Measures.PointsPerSale on ex.BranchOfficeId equals ps.Id1
+            var franchiseGroup = (from q0 in (from branchOffice in Dimensions.BranchOffice
+                                  join ps in Measures.PointsPerSale on branchOffice.BranchOfficeId equals ps.Id1
                                   into join1
                                   from j1 in join1.DefaultIfEmpty()
 
-                                  join pe in Measures.PointsPerExchange on ex.BranchOfficeId equals pe.Id1
+                                  join pe in Measures.PointsPerExchange on branchOffice.BranchOfficeId equals pe.Id1
                                   into join2
                                   from j2 in join2.DefaultIfEmpty()
 
-                                  join pt in Measures.TotalPointsSubscription on ex.BranchOfficeId equals pt.Id1
+                                  join pt in Measures.TotalPointsSubscription on branchOffice.BranchOfficeId equals pt.Id1
                                   into join3
                                   from j3 in join3.DefaultIfEmpty()
                                   select new {
                                       // Group key used by the outer joins against the per-group
                                       // totals below.
-                                      ex.FranchiseGroupId,
-                                      ex.BranchOfficeId,
-                                      ex.BranchOfficeName,
-                                      ex.BranchOfficeCode,
-                                      ex.FranchiseGroupName,
-                                      ex.FranchiseGroupCode,
-                                      ex.StateName,
-                                      ex.LocationName,
-                                      ex.RegionName,
+                                      branchOffice.FranchiseGroupId,
+                                      branchOffice.BranchOfficeId,
+                                      branchOffice.BranchOfficeName,
+                                      branchOffice.BranchOfficeCode,
+                                      branchOffice.FranchiseGroupName,
+                                      branchOffice.FranchiseGroupCode,
+                                      branchOffice.StateName,
+                                      branchOffice.LocationName,
+                                      branchOffice.RegionName,
                                       BranchOfficeTotalPointsPerExchange = j2 == null ? 0 : j2.Value, 
                                       BranchOfficeTotalPointsPerSales  = j1 == null ? 0 : j1.Value, 
                                       BranchOfficeTotalPoints = j3 == null ? 0 : j3.Value

@@ -15,9 +15,9 @@ namespace VallaLio.Solution.SmartLoyalty.Service.ReportContext.Report
 
             // Distinct removes duplicate days only if the dimension type compares by value;
             // otherwise a repeated date doubles its rows.
-            var join1 = Dimensions.SaleDate.Distinct().Select(d => new { DateId = d.Id, SaleDate = d.Date });
+            var saleDays = Dimensions.SaleDate.Distinct().Select(d => new { DateId = d.Id, SaleDate = d.Date });
 
-            var join2 = Dimensions.Promotions.Distinct().Select(p => new
+            var promotionNames = Dimensions.Promotions.Distinct().Select(p => new
             {
                 PromotionId = p.PromotionId,
                 PromotionName = p.PromotionName
@@ -25,7 +25,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.ReportContext.Report
 
             // Amounts are summed per date and promotion, so two measures for the same pair become
             // one row, e.g. 40 and 60 give Amount 100.
-            var join3 = from m in Measures.PromotionAmount
+            var amountsByDayAndPromotion = from m in Measures.PromotionAmount
                         group m by new { m.Id1, m.Id2 } into g
                         select new
                         {
@@ -36,7 +36,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.ReportContext.Report
 
             // Day total sums all promotions for the date, so it repeats on each promotion row of
             // that day.
-            var join4 = from m in Measures.PromotionAmount
+            var totalsByDay = from m in Measures.PromotionAmount
                         group m by m.Id1 into g
                         select new
                         {
@@ -47,12 +47,12 @@ namespace VallaLio.Solution.SmartLoyalty.Service.ReportContext.Report
             // Every sale day yields at least one row; a day with no promotion amounts gets one row
             // whose promotion fields, Amount and TotalDay come from null defaults.
             return
-                (from day in join1
-                 join c in join3 on day.DateId equals c.DateId into dayAmounts
+                (from day in saleDays
+                 join c in amountsByDayAndPromotion on day.DateId equals c.DateId into dayAmounts
                  from j1 in dayAmounts.DefaultIfEmpty()
-                 let dayPromotions = join2.Where(p => j1 != null && object.Equals(j1.PromotionId, p.PromotionId))
+                 let dayPromotions = promotionNames.Where(p => j1 != null && object.Equals(j1.PromotionId, p.PromotionId))
                  from j2 in dayPromotions.DefaultIfEmpty()
-                 join td in join4 on day.DateId equals td.DateId into dayTotals
+                 join td in totalsByDay on day.DateId equals td.DateId into dayTotals
                  from j3 in dayTotals.DefaultIfEmpty()
                  select new Report018Compose
                  {

@@ -36,7 +36,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.ReportContext.Report
                 }).ToArray();
 
             // Dimensions are materialized once because they are joined five times below.
-            var sales = Dimensions.Customer
+            var customers = Dimensions.Customer
                 .Distinct()
                 .Select(c => new
                 {
@@ -60,13 +60,13 @@ namespace VallaLio.Solution.SmartLoyalty.Service.ReportContext.Report
                     d.WeekEnds
                 }).ToArray();
 
-            var ruling =
+            var rule01 =
                 (from b in Measures.MaxDailyFrequency
                  join c in Branchoffice on b.Id1 equals c.BranchOfficeId into join1
                  from j1 in join1
                  join d in saleDates on b.Id3 equals d.Id into join2
                  from j2 in join2
-                 join ci in sales on b.Id2 equals ci.cId into join3
+                 join ci in customers on b.Id2 equals ci.cId into join3
                  from j3 in join3
                  select new
                  {
@@ -110,7 +110,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.ReportContext.Report
                  from j1 in join1
                  join d in saleDates on b.Id3 equals d.Id into join2
                  from j2 in join2
-                 join ci in sales on b.Id2 equals ci.cId into join3
+                 join ci in customers on b.Id2 equals ci.cId into join3
                  from j3 in join3
                  select new
                  {
@@ -154,7 +154,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.ReportContext.Report
                  from j1 in join1
                  join d in saleDates on b.Id3 equals d.Id into join2
                  from j2 in join2
-                 join ci in sales on b.Id2 equals ci.cId into join3
+                 join ci in customers on b.Id2 equals ci.cId into join3
                  from j3 in join3
                  select new
                  {
@@ -198,7 +198,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.ReportContext.Report
                  from j1 in join1
                  join d in saleDates on b.Id3 equals d.Id into join2
                  from j2 in join2
-                 join ci in sales on b.Id2 equals ci.cId into join3
+                 join ci in customers on b.Id2 equals ci.cId into join3
                  from j3 in join3
                  select new
                  {
@@ -242,7 +242,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.ReportContext.Report
                  from j1 in join1
                  join d in saleDates on b.Id3 equals d.Id into join2
                  from j2 in join2
-                 join ci in sales on b.Id2 equals ci.cId into join3
+                 join ci in customers on b.Id2 equals ci.cId into join3
                  from j3 in join3
                  select new
                  {
@@ -283,7 +283,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.ReportContext.Report
 
             // Union also removes identical rows. The AlertType and Max* columns differ between
             // rules, so a customer who broke several rules on one day keeps one row per rule.
-            var composes = ruling.Union(rule02)
+            var composes = rule01.Union(rule02)
                                  .Union(rule03)
                                  .Union(rule04)
                                  .Union(rule05)

@@ -42,7 +42,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.ReportContext.Report
                         cId = c.CustomerUidCode + ":" + c.CustomerUidSerie, c.CustomerUidCode, c.CustomerUidSerie,
                         c.FirstName, c.LastName, c.BranchOfficeId, c.BranchOfficeCode, c.BranchOfficeName
                     }).ToArray();
-            var max11 = Measures.MaxDailyFrequency
+            var alertRows = Measures.MaxDailyFrequency
                 .GroupJoin(branchOffices
                     , b => b.Id1
                     , c => c.BranchOfficeId
@@ -245,7 +245,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.ReportContext.Report
             // Sums SaleCount per branch office over all alert types together. Adding a count of
             // purchases and a count of kilos or points into one total is what this report defines
             // as its branch figure.
-            var totalSales = (from f in max11
+            var totalSales = (from f in alertRows
                               group f by f.BranchOfficeId into g
                               select new
                               {
@@ -256,7 +256,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.ReportContext.Report
                               });
             // Counts distinct customers per branch, not alert rows. One customer with two alert
             // types adds 1 here.
-            var nCustomers = from f in max11
+            var nCustomers = from f in alertRows
                              group f by f.BranchOfficeId into g
                              select new
                              {
@@ -268,7 +268,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.ReportContext.Report
             // Counts distinct customers across every branch, so a customer with alerts in two
             // branches is counted once. The key is UidCode followed directly by UidSerie, with no
             // separator.
-            totalCustomers = max11.GroupBy(c => c.UidCode + c.UidSerie).Count();
+            totalCustomers = alertRows.GroupBy(c => c.UidCode + c.UidSerie).Count();
             // Both joins are inner joins, so branch offices without any alert row do not appear in
             // the result. A branch that appears twice in branchOffices yields duplicate summary
             // rows.
