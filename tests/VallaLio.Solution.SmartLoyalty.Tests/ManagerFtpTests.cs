@@ -88,6 +88,8 @@ FTPServer(('127.0.0.1', 2121), Handler).serve_forever()
             var downloads = Directory.CreateDirectory(Path.Combine(local, "down")).FullName + "/";
             Assert.True(manager.DownloadFiles("socios.txt", downloads));
             Assert.Equal("Socio;Puntos\nMaría;120\n", File.ReadAllText(downloads + "socios.txt"));
+            Assert.True(manager.DownloadFiles("promo.png", downloads));
+            Assert.Equal(pixels, File.ReadAllBytes(downloads + "promo.png"));
 
             Assert.True(manager.DeleteFile("socios.txt"));
             Assert.False(manager.CheckFileExists("socios.txt"));

@@ -168,8 +168,9 @@ namespace VallaLio.Solution.SmartLoyalty.Common
                 FtpWebResponse response = (FtpWebResponse)request.GetResponse();
                 if (response.StatusCode == FtpStatusCode.DataAlreadyOpen || response.StatusCode == FtpStatusCode.OpeningData)
                 {
-                    StreamReader sourceStream = new StreamReader(response.GetResponseStream());
-                    File.WriteAllText(pathDownload + Path.GetFileName(pathFTP), sourceStream.ReadToEnd());
+                    Stream sourceStream = response.GetResponseStream();
+                    using (FileStream downloadedFile = File.Create(pathDownload + Path.GetFileName(pathFTP)))
+                        sourceStream.CopyTo(downloadedFile);
                     sourceStream.Close();
                     result = true;
                 }
@@ -200,6 +201,7 @@ namespace VallaLio.Solution.SmartLoyalty.Common
             {
                 FtpWebResponse response = (FtpWebResponse)request.GetResponse();
                 result = true;
+                response.Close();
             }
             catch (WebException wex)
             {
