@@ -28,8 +28,9 @@ namespace VallaLio.Solution.SmartLoyalty.Service.MktEventContext
         }
 
         /// <summary>
-        /// Only "=" and "!=" are handled. Any other operator, including the date comparisons,
-        /// returns false and so fails the state.
+        /// "=" and "!=" compare the operands as references; the date operators compare them as
+        /// nullable dates, which gives false when either date is null. Any other operator returns
+        /// false and so fails the state.
         /// </summary>
         protected bool Evaluate(string opera, object operaLeft, object operaRight)
         {
@@ -41,6 +42,14 @@ namespace VallaLio.Solution.SmartLoyalty.Service.MktEventContext
                     return operaLeft == operaRight;
                 case "!=":
                     return operaLeft != operaRight;
+                case "<=":
+                    return (DateTimeOffset?)operaLeft <= (DateTimeOffset?)operaRight;
+                case ">=":
+                    return (DateTimeOffset?)operaLeft >= (DateTimeOffset?)operaRight;
+                case "<":
+                    return (DateTimeOffset?)operaLeft < (DateTimeOffset?)operaRight;
+                case ">":
+                    return (DateTimeOffset?)operaLeft > (DateTimeOffset?)operaRight;
                 default:
                     return false;
             }

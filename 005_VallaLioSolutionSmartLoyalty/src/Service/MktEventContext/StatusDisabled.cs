@@ -50,8 +50,6 @@ namespace VallaLio.Solution.SmartLoyalty.Service.MktEventContext
             TimeZoneInfo timeZone = TimeZoneInfo.FromSerializedString(TimeZoneInfo.FindSystemTimeZoneById("Argentina Standard Time")
                 .ToSerializedString());
 
-            // The "<" operator falls into the default branch of MktEventState.Evaluate, so this
-            // condition would always fail there.
             ExpressionState expState = new ExpressionState
             {
                 LeftExpression = "ValidSinceDate",
@@ -77,7 +75,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.MktEventContext
         {
             foreach (ExpressionState e in expression)
             {
-                if ((e != null) && (!Evaluate(e.Operator, mktEvent.GetType().GetProperty(e.LeftExpression).GetValue(mktEvent, null), e.RightExpression)))
+                if ((e != null) && (!Evaluate(e.Operator, mktEvent.GetType().GetProperty(e.LeftExpression).GetValue(mktEvent, null), e.RightExpressionDate ?? (object)e.RightExpression)))
                 {
                     return false;
                 }

@@ -77,7 +77,7 @@ namespace VallaLio.Solution.SmartLoyalty.Service.MktEventContext
         {
             foreach (ExpressionState e in expression)
             {
-                if ((e != null) && (!Evaluate(e.Operator, mktEvent.GetType().GetProperty(e.LeftExpression).GetValue(mktEvent, null), e.RightExpression)))
+                if ((e != null) && (!Evaluate(e.Operator, mktEvent.GetType().GetProperty(e.LeftExpression).GetValue(mktEvent, null), e.RightExpressionDate ?? (object)e.RightExpression)))
                 {
                     return false;
                 }
