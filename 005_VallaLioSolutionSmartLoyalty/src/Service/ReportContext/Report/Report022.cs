@@ -29,14 +29,14 @@ namespace VallaLio.Solution.SmartLoyalty.Service.ReportContext.Report
                                                                                                                                                                                                                                                                        (fg.Neighborhood != string.Empty ? "Barrio: " + fg.Neighborhood + ", " : string.Empty), FranchiseGroupCity = fg.City, FranchiseGroupState = fg.State, FranchiseGroupRegion = fg.Region, FranchiseGroupCountry = fg.Country, FranchiseGroupPhones = fg.Phones.Aggregate(string.Empty, (current, p) => (current != string.Empty ? current + ", " : current) + p) });
 
             // This is a left join, so a branch is kept even when no franchise group has its
-            // FranchiseGroupId. The group columns are then read from the default element.
+            // FranchiseGroupId. The group columns are then left at their defaults.
             var branchOffices = from bo in Dimensions.BranchOffice.Distinct()
                                 join fg in franchiseGroups on bo.FranchiseGroupId equals fg.FranchiseGroupId into join1
                                 from fg in join1.DefaultIfEmpty()
                                 select new { BranchOfficeId = bo.BranchOfficeId, FranchiseGroupId = bo.FranchiseGroupId, BranchOfficeName = bo.BranchOfficeName, BranchOfficeCode = bo.BranchOfficeCode, BranchOfficeAddress = (bo.Street != string.Empty ? "Domicilio: " + bo.Street + " " + bo.StreetNumber + ", " : string.Empty) +
                                                                                                                                                                                                                                    (bo.Floor != string.Empty ? "Piso: " + bo.Floor + " " : string.Empty) +
                                                                                                                                                                                                                                    (bo.Apartment != string.Empty ? "Dpto: " + bo.Apartment + " " : string.Empty) +
-                                                                                                                                                                                                                                   (bo.Neighborhood != string.Empty ? "Barrio: " + bo.Neighborhood + ", " : string.Empty), BranchOfficeCity = bo.City, BranchOfficeState = bo.State, BranchOfficeRegion = bo.Region, BranchOfficeCountry = bo.Country, BranchOfficePhones = bo.Phones.Aggregate(string.Empty, (current, p) => (current != string.Empty ? current + ", " : current) + p), BranchOfficeActivatedDate = bo.ActivatedDate, BranchOfficeDeactivatedDate = bo.DeactivatedDate, FranchiseGroupName = fg.FranchiseGroupName, FranchiseGroupCode = fg.FranchiseGroupCode, FranchiseGroupEmail = fg.FranchiseGroupEmail, FranchiseGroupAddress = fg.FranchiseGroupAddress, FranchiseGroupCity = fg.FranchiseGroupCity, FranchiseGroupState = fg.FranchiseGroupState, FranchiseGroupRegion = fg.FranchiseGroupRegion, FranchiseGroupCountry = fg.FranchiseGroupCountry, FranchiseGroupPhones = fg.FranchiseGroupPhones };
+                                                                                                                                                                                                                                   (bo.Neighborhood != string.Empty ? "Barrio: " + bo.Neighborhood + ", " : string.Empty), BranchOfficeCity = bo.City, BranchOfficeState = bo.State, BranchOfficeRegion = bo.Region, BranchOfficeCountry = bo.Country, BranchOfficePhones = bo.Phones.Aggregate(string.Empty, (current, p) => (current != string.Empty ? current + ", " : current) + p), BranchOfficeActivatedDate = bo.ActivatedDate, BranchOfficeDeactivatedDate = bo.DeactivatedDate, FranchiseGroupName = fg == null ? default : fg.FranchiseGroupName, FranchiseGroupCode = fg == null ? default : fg.FranchiseGroupCode, FranchiseGroupEmail = fg == null ? default : fg.FranchiseGroupEmail, FranchiseGroupAddress = fg == null ? default : fg.FranchiseGroupAddress, FranchiseGroupCity = fg == null ? default : fg.FranchiseGroupCity, FranchiseGroupState = fg == null ? default : fg.FranchiseGroupState, FranchiseGroupRegion = fg == null ? default : fg.FranchiseGroupRegion, FranchiseGroupCountry = fg == null ? default : fg.FranchiseGroupCountry, FranchiseGroupPhones = fg == null ? default : fg.FranchiseGroupPhones };
 
             // Id2 on each measure row is taken as the branch id. Every measure join below relies
             // on that.
@@ -49,31 +49,31 @@ namespace VallaLio.Solution.SmartLoyalty.Service.ReportContext.Report
             var cardCounts = from bo in Dimensions.BranchOffice.Distinct()
                              join cc in cardCount on bo.BranchOfficeId equals cc.BranchOfficeId into join1
                              from cc in join1.DefaultIfEmpty()
-                             select new { BranchOfficeId = bo.BranchOfficeId, CardCount = cc.CardCount };
+                             select new { BranchOfficeId = bo.BranchOfficeId, CardCount = cc == null ? 0 : cc.CardCount };
 
             // Materialized once because both averageTickets and the final query enumerate it.
             // Otherwise the join would be rebuilt for each enumeration.
             var saleCounts = (from bo in Dimensions.BranchOffice.Distinct()
                               join sc in Measures.SaleCount on bo.BranchOfficeId equals sc.Id2 into join1
                               from sc in join1.DefaultIfEmpty()
-                              select new { BranchOfficeId = bo.BranchOfficeId, SaleCount = sc.Value }).ToArray();
+                              select new { BranchOfficeId = bo.BranchOfficeId, SaleCount = sc == null ? 0 : sc.Value }).ToArray();
 
             var differntCustomerWithSaleCounts = from bo in Dimensions.BranchOffice.Distinct()
                                                  join dc in Measures.DifferentCustomerWithSalesCount on bo.BranchOfficeId equals dc.Id2 into join1
                                                  from dc in join1.DefaultIfEmpty()
-                                                 select new { BranchOfficeId = bo.BranchOfficeId, CustomerCount = dc.Value };
+                                                 select new { BranchOfficeId = bo.BranchOfficeId, CustomerCount = dc == null ? 0 : dc.Value };
 
             var customerAffiliatedCounts = from bo in Dimensions.BranchOffice.Distinct()
                                            join ac in Measures.CustomerAffiliatedCount on bo.BranchOfficeId equals ac.Id2 into join1
                                            from ac in join1.DefaultIfEmpty()
-                                           select new { BranchOfficeId = bo.BranchOfficeId, AffiliatedCount = ac.Value };
+                                           select new { BranchOfficeId = bo.BranchOfficeId, AffiliatedCount = ac == null ? 0 : ac.Value };
 
             // Total ticket weight in grams per branch. It is used only as the numerator of the
             // average ticket.
             var totWeight = from bo in Dimensions.BranchOffice.Distinct()
                             join tw in Measures.TotWeightGrams on bo.BranchOfficeId equals tw.Id2 into join1
                             from tw in join1.DefaultIfEmpty()
-                            select new { BranchOfficeId = bo.BranchOfficeId, TotWeight = tw.Value };
+                            select new { BranchOfficeId = bo.BranchOfficeId, TotWeight = tw == null ? 0 : tw.Value };
 
             // The average ticket is total weight divided by sale count, with 0 when the sale count
             // is 0 so there is no division by zero. For example, 4500 grams over 9 sales gives
